@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Globalization;
-using ExtensionMethods;
-using Models;
 
 namespace Google2u
 {
