@@ -609,7 +609,7 @@ public class ItemAttr {
 
 	public string getSummary() {
 		// The summary is built only for Japanese. For every other language it is empty.
-		if (GameManager.Instance.getLang () != Lang.JP) {
+		if (GameManager.Instance.getLang () != Language.JA) {
 			return string.Empty;
 		}
 		string summ = string.Empty;
