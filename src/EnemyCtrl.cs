@@ -223,20 +223,21 @@ public class EnemyCtrl : MonoBehaviour
         int elmDmg = resAttr.calcElmDmg(aa);
         int damage = plDmg + elmDmg;
 
-        // Elemental damage above the raw elemental attack means a negative resistance, shown in
-        // orange. The total is then passed with ignoreDef true so defence is not applied again.
-        // Equal means no resistance effect, and less means resisted, shown in light blue.
+        // The total already holds the defence, so it is passed with ignoreDef true and defence is
+        // not applied again. Elemental damage above the raw elemental attack means a negative
+        // resistance, shown in orange. Equal means no resistance effect, and less means resisted,
+        // shown in light blue.
         if (aa.getTotalElmAtk() < elmDmg)
         {
             takeDamage(damage, true, extraHitNum, "orange", 1);
         }
         else if (aa.getTotalElmAtk() == elmDmg)
         {
-            takeDamage(damage, ignoreDef, extraHitNum);
+            takeDamage(damage, true, extraHitNum);
         }
         else
         {
-            takeDamage(damage, ignoreDef, extraHitNum, "lightblue", -1);
+            takeDamage(damage, true, extraHitNum, "lightblue", -1);
         }
 
     }

@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>The real scene, loaded on the stand-in engine and started with one frame.</summary>
+public abstract class SceneTest : EngineTest
+{
+    protected SceneTest()
+    {
+        EngineHost.Load(typeof(GameManager).Assembly);
+        EngineHost.Step();
+    }
+
+    protected static GameManager Game { get { return GameManager.Instance; } }
+    protected static PlayerManager Player { get { return PlayerManager.Instance; } }
+    protected static ItemManager Items { get { return ItemManager.Instance; } }
+    protected static EntityManager Entities { get { return EntityManager.Instance; } }
+
+    /// <summary>The open menu, dialog or panel of that kind.</summary>
+    protected static T Shown<T>() where T : Component
+    {
+        return Entities.canvas.GetComponentInChildren<T>();
+    }
+
+    /// <summary>A child's component by object path, as a test reads a prefab's private parts.</summary>
+    protected static T Part<T>(Component owner, string path)
+    {
+        Transform t = owner.transform;
+        foreach (string name in path.Split('/')) t = t.Find(name);
+        return t.GetComponent<T>();
+    }
+
+    /// <summary>Only the hero on the field, at the start, with time stopped.</summary>
+    protected static void EmptyField()
+    {
+        Entities.clearField();
+        Player.spawnPlayer();
+        EngineHost.Step();
+        Time.timeScale = 0f;
+    }
+
+    protected static EnemyCtrl SpawnEnemy(float x, int hp, int atk, int def)
+    {
+        return EnemyManager.Instance.spawnEnemy(1, x, hp, atk, def);
+    }
+}
