@@ -28,6 +28,22 @@ public abstract class SceneTest : EngineTest
         return t.GetComponent<T>();
     }
 
+    /// <summary>The components of that kind among the canvas's children (menus, dialogs, messages).</summary>
+    protected static System.Collections.Generic.List<T> AllShown<T>() where T : Component
+    {
+        System.Collections.Generic.List<T> list = new System.Collections.Generic.List<T>();
+        foreach (Transform t in Entities.canvas)
+            if (t.GetComponent<T>() != null) list.Add(t.GetComponent<T>());
+        return list;
+    }
+
+    /// <summary>Whether a message with that text is on screen.</summary>
+    protected static bool Said(string key)
+    {
+        string text = DatabaseManager.Instance.getMultiLang(key);
+        return AllShown<FlexMsgCtrl>().Exists(m => m.msgText.text.Contains(text));
+    }
+
     /// <summary>Only the hero on the field, at the start, with time stopped.</summary>
     protected static void EmptyField()
     {
