@@ -61,7 +61,7 @@ public class CraftTests : SceneTest
         ChooseBase(sword, 0);
         Assert.Same(sword, CraftManager.Instance.getBaseItem());
         PickMaterials((701, 3)).okBtnPressed();
-        Assert.Equal(1, Entities.selectedMatPanel.childCount);
+        Assert.Single(Children(Entities.selectedMatPanel));
         Tap("craftBtn");
         Assert.Equal(3, sword.plusValue);
         Assert.Equal(46 + 4, sword.totalAtk);

@@ -16,7 +16,7 @@ public class ItemTests : SceneTest
     private static int ListedButtons()
     {
         EngineHost.Step();
-        return Entities.itemListContent.childCount;
+        return Children(Entities.itemListContent).Count;
     }
 
     [Fact]
@@ -181,14 +181,14 @@ public class ItemTests : SceneTest
         Player.equipItem(first);
         Player.eqpBtns[0].buttonPressed();
         quickSelectPanelCtrl quick = Shown<quickSelectPanelCtrl>();
-        Assert.Equal(1, quick.listPanel.childCount);
-        quick.listPanel.GetChild(0).GetComponent<quickSelectBtnCtrl>().buttonPressed();
+        Assert.Single(Children(quick.listPanel));
+        Children(quick.listPanel)[0].GetComponent<quickSelectBtnCtrl>().buttonPressed();
         Assert.Equal(-1, first.equipFlg);
         Assert.Equal(0, second.equipFlg);
         EngineHost.Step();
         Assert.Null(Shown<quickSelectPanelCtrl>());
         Player.eqpBtns[4].buttonPressed();
-        Assert.Equal(0, Shown<quickSelectPanelCtrl>().listPanel.childCount);
+        Assert.Empty(Children(Shown<quickSelectPanelCtrl>().listPanel));
     }
 
     [Fact]
@@ -198,8 +198,8 @@ public class ItemTests : SceneTest
         SCBtnCtrl slot = UIManager.Instance.scBtns[0];
         slot.buttonPressed();
         quickSelectPanelCtrl quick = Shown<quickSelectPanelCtrl>();
-        Assert.Equal(4, quick.listPanel.childCount);
-        quick.listPanel.GetChild(3).GetComponent<quickSelectBtnCtrl>().buttonPressed();
+        Assert.Equal(4, Children(quick.listPanel).Count);
+        Children(quick.listPanel)[3].GetComponent<quickSelectBtnCtrl>().buttonPressed();
         Assert.Equal(1, food.shortcutFlg);
         Player.food = 10f;
         slot.buttonPressed();

@@ -115,7 +115,7 @@ public class SaveSettingsTests : SceneTest
         Assert.Equal(4, loadedHerbs.itemNum);
         Assert.Equal(3, loadedHerbs.shortcutFlg);
         Assert.Equal("<size=10>x</size>4", Part<Text>(UIManager.Instance.scBtns[2], "nameText").text);
-        Assert.Equal(Items.itemAttrList.Count, Entities.itemListContent.childCount);
+        Assert.Equal(Items.itemAttrList.Count, Children(Entities.itemListContent).Count);
     }
 
     [Fact]

@@ -28,6 +28,11 @@ public abstract class SceneTest : EngineTest
         return t.GetComponent<T>();
     }
 
+    protected static System.Collections.Generic.List<Transform> Children(Transform parent)
+    {
+        return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Transform>(parent));
+    }
+
     /// <summary>The components of that kind among the canvas's children (menus, dialogs, messages).</summary>
     protected static System.Collections.Generic.List<T> AllShown<T>() where T : Component
     {

@@ -23,11 +23,11 @@ public class StoreTests : SceneTest
     public void StoreListsTheGoodsOfItsRankAndABuyTakesTheMoney()
     {
         EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
-        Assert.Equal(41, Entities.storeListContent.childCount);
+        Assert.Equal(41, Children(Entities.storeListContent).Count);
         Game.bestFloorNum = 101;
         EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
         EngineHost.Step();
-        Assert.Equal(41 + 10 + 10 + 10 + 10, Entities.storeListContent.childCount);
+        Assert.Equal(41 + 10 + 10 + 10 + 10, Children(Entities.storeListContent).Count);
         Game.moneyNum = 1000;
         OpenGood("Herb").purchaseBtnPressed();
         Assert.Equal(960, Game.moneyNum);

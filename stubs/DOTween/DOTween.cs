@@ -10,7 +10,6 @@ namespace DG.Tweening
 {
     public enum Ease
     {
-        Unset,
         Linear,
         OutQuad
     }
@@ -83,22 +82,21 @@ namespace DG.Tweening
     {
         public static Tweener DOLocalMoveX(this Transform target, float endValue, float duration)
         {
-            float from = target.localPosition.x;
-            return TweenManager.Add(target, duration, t =>
-            {
-                Vector3 p = target.localPosition;
-                p.x = from + (endValue - from) * t;
-                target.localPosition = p;
-            });
+            return MoveAxis(target, true, endValue, duration);
         }
 
         public static Tweener DOLocalMoveY(this Transform target, float endValue, float duration)
         {
-            float from = target.localPosition.y;
+            return MoveAxis(target, false, endValue, duration);
+        }
+
+        private static Tweener MoveAxis(Transform target, bool alongX, float endValue, float duration)
+        {
+            float from = alongX ? target.localPosition.x : target.localPosition.y;
             return TweenManager.Add(target, duration, t =>
             {
                 Vector3 p = target.localPosition;
-                p.y = from + (endValue - from) * t;
+                if (alongX) p.x = from + (endValue - from) * t; else p.y = from + (endValue - from) * t;
                 target.localPosition = p;
             });
         }

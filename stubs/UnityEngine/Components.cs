@@ -32,13 +32,11 @@ namespace UnityEngine
     /// <summary>Records what played and at which volume; no sound is made.</summary>
     public class AudioSource : Behaviour
     {
-        public AudioClip clip;
         public float volume = 1f;
         public bool loop;
-        [NonSerialized] public bool isPlaying;
         [NonSerialized] public readonly List<(string clip, float volume)> played = new List<(string, float)>();
 
-        public void Play() { isPlaying = true; }
+        public void Play() { }
 
         public void PlayOneShot(AudioClip sound, float volumeScale) { played.Add((sound == null ? null : sound.name, volumeScale * volume)); }
     }

@@ -35,7 +35,6 @@ namespace UnityEngine
     public struct RaycastHit2D
     {
         public Collider2D collider;
-        public Vector2 point;
         public float distance;
         public Transform transform { get { return collider == null ? null : collider.transform; } }
     }
@@ -87,7 +86,7 @@ namespace UnityEngine
             {
                 if ((layerMask & (1 << c.gameObject.layer)) == 0 || !c.Bounds(out Vector2 min, out Vector2 max)) continue;
                 if (Segment(start, end, min, max, out float t))
-                    hits.Add(new RaycastHit2D { collider = c, point = start + (end - start) * t, distance = t * Length(end - start) });
+                    hits.Add(new RaycastHit2D { collider = c, distance = t * Length(end - start) });
             }
             return hits.OrderBy(h => h.distance).ToArray();
         }

@@ -44,7 +44,6 @@ namespace UnityEngine.UI
     {
         public string text = string.Empty;
         public int fontSize = 14;
-        public Color color = Color.white;
     }
 
     public class Image : Behaviour
@@ -64,15 +63,14 @@ namespace UnityEngine.UI
         }
     }
 
+    /// <summary>At most one of its toggles is on, and the one that is on stays on when tapped.</summary>
     public class ToggleGroup : Behaviour
     {
-        public bool allowSwitchOff;
         [NonSerialized] internal readonly List<Toggle> toggles = new List<Toggle>();
     }
 
     public class Toggle : Behaviour, IPointerClickHandler
     {
-        public bool interactable = true;
         private bool on;
         private ToggleGroup toggleGroup;
         public UnityEvent<bool> onValueChanged = new UnityEvent<bool>();
@@ -104,8 +102,7 @@ namespace UnityEngine.UI
 
         public void OnPointerClick(PointerEventData eventData)
         {
-            if (!interactable || !enabled) return;
-            if (on && toggleGroup != null && !toggleGroup.allowSwitchOff) return;
+            if (!enabled || (on && toggleGroup != null)) return;
             isOn = !on;
         }
     }
@@ -115,19 +112,8 @@ namespace UnityEngine.UI
         public float minValue;
         public float maxValue = 1f;
         private float current;
-        public UnityEvent<float> onValueChanged = new UnityEvent<float>();
 
-        public float value
-        {
-            get { return current; }
-            set
-            {
-                float v = Mathf.Clamp(value, minValue, maxValue);
-                if (v == current) return;
-                current = v;
-                onValueChanged.Invoke(v);
-            }
-        }
+        public float value { get { return current; } set { current = Mathf.Clamp(value, minValue, maxValue); } }
     }
 
     public class ScrollRect : Behaviour
