@@ -253,16 +253,20 @@ public class EntityManager : MonoBehaviour {
         tOpen(ref itemMenu, storeItemMenuPrefab).GetComponent<StoreItemMenuCtrl>().setItemAttr(ia);
     }
 
+    /// <summary>A menu closes after a purchase or a use, so the game is saved.</summary>
     public void destroyItemMenu() {
         tClose(ref itemMenu);
+        SaveDataManager.Instance.autoSave();
     }
 
     public void createSellItemDialog(ItemAttr ia) {
         tOpen(ref sellItemDialog, sellItemDialogPrefab).GetComponent<SellItemDialogCtrl>().setItemAttr(ia);
     }
 
+    /// <summary>The dialog closes after a sale, so the game is saved.</summary>
     public void destroySellItemDialog() {
         tClose(ref sellItemDialog);
+        SaveDataManager.Instance.autoSave();
     }
 
     public void createNumSelectDialog(ItemAttr ia, NumSelectDialogCtrl.numCallback callback, NumSelectType type) {
