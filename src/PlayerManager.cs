@@ -25,7 +25,7 @@ public class PlayerManager : MonoBehaviour {
     /// <summary>Seconds before each swing lands: one over the weapon's attack frequency.</summary>
     public float atkFrq = 1f;
     public float viewRange = 0.25f;
-    public float speed = 2f;
+    public float speed = 2.5f;
     public Color fxColor = Color.white;
     public SizeType playerSize = SizeType.NORMAL;
     public int extraMeleeHit;
@@ -37,7 +37,7 @@ public class PlayerManager : MonoBehaviour {
     public PlayerCtrl playerCtrl;
 
     private ItemAttr[] equipment = new ItemAttr[5];
-    private float playerSpeed = 2f;
+    private float playerSpeed = 2.5f;
     private bool presence = true;
     private bool refreshPlayer;
     private bool isStarving;

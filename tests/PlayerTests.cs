@@ -89,7 +89,7 @@ public class PlayerTests : SceneTest
     {
         ItemAttr big = Wear(1224, 1);
         Assert.Equal(SizeType.BIG, Player.playerSize);
-        Assert.Equal(1.4f, Player.getPlayerSpeed(), 3);
+        Assert.Equal(1.75f, Player.getPlayerSpeed(), 3);
         Assert.Equal(12, Player.atkAttr.baseAtk);
         EngineHost.Step();
         Assert.Equal(2f, Part<Transform>(Player.playerCtrl, "playerSprite").localScale.x);
@@ -156,8 +156,10 @@ public class PlayerTests : SceneTest
         Player.food = 100f;
         EngineHost.Run(1f);
         float walked = 100f - Player.food;
-        Assert.InRange(walked, 3.5f, 4.1f);
+        Assert.InRange(walked, 4.5f, 5.1f);
         Wear(1218, 3);
+        Player.playerCtrl.setPos(-2.2f);
+        EngineHost.Step();
         Player.food = 100f;
         EngineHost.Run(1f);
         Assert.InRange(100f - Player.food, walked / 2 - 0.2f, walked / 2 + 0.2f);
