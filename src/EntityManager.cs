@@ -191,18 +191,15 @@ public class EntityManager : MonoBehaviour {
     }
 
     public void showFlexMsgDialog(string str) {
-        Debug.Log(str.Replace("\n", " "));
-        tCreate(flexMsgPrefab).GetComponent<FlexMsgCtrl>().setMsgText(str);
+        tCreateMsg(str).setMsgText(str);
     }
 
     public void showFlexMsgDialog(string str, float time) {
-        Debug.Log(str.Replace("\n", " "));
-        tCreate(flexMsgPrefab).GetComponent<FlexMsgCtrl>().setMsgText(str, time);
+        tCreateMsg(str).setMsgText(str, time);
     }
 
     public void showAlartMsgDialog(string str) {
-        Debug.Log(str.Replace("\n", " "));
-        tCreate(flexMsgPrefab).GetComponent<FlexMsgCtrl>().setMsgText(str, Color.red);
+        tCreateMsg(str).setMsgText(str, Color.red);
     }
 
 //****------------- item list -------------****//
@@ -441,6 +438,12 @@ public class EntityManager : MonoBehaviour {
 
     GameObject tCreate(GameObject prefab) {
         return Instantiate(prefab, canvas);
+    }
+
+    /// <summary>A message also goes to the log.</summary>
+    FlexMsgCtrl tCreateMsg(string str) {
+        Debug.Log(str.Replace("\n", " "));
+        return tCreate(flexMsgPrefab).GetComponent<FlexMsgCtrl>();
     }
 
     /// <summary>One of a kind: an open copy closes before the new one opens.</summary>

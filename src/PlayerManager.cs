@@ -318,31 +318,19 @@ public class PlayerManager : MonoBehaviour {
 //****------------- item effects -------------****//
 
     public void emitFire(int dmg) {
-        PlayerFxCtrl fx = tShoot();
-        if(fx != null) {
-            fx.setFireFx(SpriteManager.Instance.getFxImage(2), dmg);
-        }
+        tShoot(fx => fx.setFireFx(SpriteManager.Instance.getFxImage(2), dmg));
     }
 
     public void emitIce(int dmg) {
-        PlayerFxCtrl fx = tShoot();
-        if(fx != null) {
-            fx.setIceFx(SpriteManager.Instance.getFxImage(3), dmg);
-        }
+        tShoot(fx => fx.setIceFx(SpriteManager.Instance.getFxImage(3), dmg));
     }
 
     public void emitWind(int dmg) {
-        PlayerFxCtrl fx = tShoot();
-        if(fx != null) {
-            fx.setWindFx(SpriteManager.Instance.getFxImage(4), dmg);
-        }
+        tShoot(fx => fx.setWindFx(SpriteManager.Instance.getFxImage(4), dmg));
     }
 
     public void shootArrow(int dmg) {
-        PlayerFxCtrl fx = tShoot();
-        if(fx != null) {
-            fx.setArrowFx(SpriteManager.Instance.getFxImage(1), TweenType.STRAIGHT, dmg, false);
-        }
+        tShoot(fx => fx.setArrowFx(SpriteManager.Instance.getFxImage(1), TweenType.STRAIGHT, dmg, false));
     }
 
     public void emitThunder(float range, int dmg) {
@@ -485,12 +473,13 @@ public class PlayerManager : MonoBehaviour {
         return kinds[Random.Range(0, kinds.Count)];
     }
 
-    PlayerFxCtrl tShoot() {
+    /// <summary>A shot leaves the hero's hand, set up as its item says.</summary>
+    void tShoot(System.Action<PlayerFxCtrl> setup) {
         if(playerCtrl == null) {
-            return null;
+            return;
         }
         playerCtrl.doUseItem();
-        return EntityManager.Instance.spawnPlayerShotFx(playerCtrl.getCurrentLocalPos() + Vector3.right * 0.2f);
+        setup(EntityManager.Instance.spawnPlayerShotFx(playerCtrl.getCurrentLocalPos() + Vector3.right * 0.2f));
     }
 
     /// <summary>The slash takes the colour of the weapon's element.</summary>
