@@ -460,7 +460,7 @@ public class PlayerManager : MonoBehaviour {
         if(dropKinds.Count == 0) {
             return itemId;
         }
-        int r = Mathf.Clamp(DatabaseManager.Instance.getItemAttrFromDB(itemId).itemRank, 0, 9);
+        int r = Mathf.Clamp(Google2u.ItemData.Instance.GetRow("item" + itemId)._rank, 0, 9);
         List<int> kinds = new List<int>();
         foreach(PropType kind in dropKinds) {
             switch(kind) {
