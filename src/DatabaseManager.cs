@@ -139,7 +139,12 @@ public class DatabaseManager : MonoBehaviour {
         if(elm != ElmType.NONE) {
             res[(int)elm] = 0.5f;
         }
-        fr = res[0]; wn = res[1]; th = res[2]; ic = res[3]; lt = res[4]; dr = res[5];
+        fr = res[0];
+        wn = res[1];
+        th = res[2];
+        ic = res[3];
+        lt = res[4];
+        dr = res[5];
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ public class GameManager : MonoBehaviour {
     public int stoneNum;
     public int currentFloorNum = 1;
     public int bestFloorNum = 1;
-    /// <summary>Set while a floor-change event runs; the hero then walks past enemies.</summary>
+    /// <summary>Set while a floor-change event runs; the hero then neither fights nor walks.</summary>
     public bool eventWaitFlg;
     /// <summary>Damage the hero's hits have dealt, as each hit posts it.</summary>
     public int totalDmgGiven;
@@ -191,6 +191,7 @@ public class GameManager : MonoBehaviour {
         eventFloorNum = nextFloor;
         floorChanged = false;
         eventWaitFlg = true;
+        PlayerManager.Instance.isStoped = true;
         eventCancelBtn.SetActive(true);
         eventCoroutine = StartCoroutine(tFloorEventAsync(msg));
     }
@@ -216,6 +217,7 @@ public class GameManager : MonoBehaviour {
 
     void tEndEvent() {
         eventWaitFlg = false;
+        PlayerManager.Instance.isStoped = false;
         eventText.text = string.Empty;
         eventCancelBtn.SetActive(false);
     }

@@ -43,6 +43,7 @@ public class PlayerManager : MonoBehaviour {
     private bool isStarving;
     private float digestRate = 1f;
     private int autoHeal = 1;
+    private float healStock;
     private float moneyRate = 1f;
     private float crystalRate = 1f;
     private float expRate = 1f;
@@ -96,7 +97,11 @@ public class PlayerManager : MonoBehaviour {
             if(isStarving) {
                 tLoseHp(Mathf.Max(1, maxHp / 100));
             } else {
-                hp = Mathf.Min(maxHp, hp + Mathf.CeilToInt(autoHeal * digestRate));
+                // A slowed heal adds up over the seconds until a whole point is reached.
+                healStock += autoHeal * digestRate;
+                int heal = (int)healStock;
+                healStock -= heal;
+                hp = Mathf.Min(maxHp, hp + heal);
             }
         }
     }
@@ -145,9 +150,17 @@ public class PlayerManager : MonoBehaviour {
         float atkRate = 1f, defRate = 1f, rangePlus = 0f, frqPlus = 0f;
         bool chicken = false;
         presence = true;
-        extraMeleeHit = 0; extraRangeHit = 0; pickPocketLv = 0;
-        eatMoney = 0; healMoney = 0; expMoney = 0; autoHeal = 1;
-        digestRate = 1f; moneyRate = 1f; crystalRate = 1f; expRate = 1f;
+        extraMeleeHit = 0;
+        extraRangeHit = 0;
+        pickPocketLv = 0;
+        eatMoney = 0;
+        healMoney = 0;
+        expMoney = 0;
+        autoHeal = 1;
+        digestRate = 1f;
+        moneyRate = 1f;
+        crystalRate = 1f;
+        expRate = 1f;
         dropKinds.Clear();
 
         for(int i = (int)EquipType.ACC1; i <= (int)EquipType.ACC3; i++) {
@@ -157,41 +170,102 @@ public class PlayerManager : MonoBehaviour {
             foreach(Property prop in equipment[i].uniquePropList) {
                 int e = prop.propEffect;
                 switch(prop.propType) {
-                case PropType.ATK_PLUS: atk += e; break;
-                case PropType.ATK_MINUS: atk -= e; break;
-                case PropType.ATK_RATE: atkRate += e * 0.01f; break;
-                case PropType.DEF_PLUS: def += e; break;
-                case PropType.DEF_MINUS: def -= e; break;
-                case PropType.DEF_RATE: defRate += e * 0.01f; break;
-                case PropType.RANGE_PLUS: rangePlus += e * 0.1f; break;
-                case PropType.RANGE_MINUS: rangePlus -= e * 0.1f; break;
-                case PropType.FRQ_PLUS: frqPlus += e * 0.1f; break;
-                case PropType.FRQ_MINUS: frqPlus -= e * 0.1f; break;
-                case PropType.CHICKEN: chicken = true; break;
-                case PropType.PRESENCE_ZERO: presence = false; break;
+                case PropType.ATK_PLUS:
+                    atk += e;
+                    break;
+                case PropType.ATK_MINUS:
+                    atk -= e;
+                    break;
+                case PropType.ATK_RATE:
+                    atkRate += e * 0.01f;
+                    break;
+                case PropType.DEF_PLUS:
+                    def += e;
+                    break;
+                case PropType.DEF_MINUS:
+                    def -= e;
+                    break;
+                case PropType.DEF_RATE:
+                    defRate += e * 0.01f;
+                    break;
+                case PropType.RANGE_PLUS:
+                    rangePlus += e * 0.1f;
+                    break;
+                case PropType.RANGE_MINUS:
+                    rangePlus -= e * 0.1f;
+                    break;
+                case PropType.FRQ_PLUS:
+                    frqPlus += e * 0.1f;
+                    break;
+                case PropType.FRQ_MINUS:
+                    frqPlus -= e * 0.1f;
+                    break;
+                case PropType.CHICKEN:
+                    chicken = true;
+                    break;
+                case PropType.PRESENCE_ZERO:
+                    presence = false;
+                    break;
                 case PropType.PICKPOCKET:
                 case PropType.PICKPOCKET_PLUS:
-                case PropType.PICKPOCKET_MASTER: pickPocketLv += e; break;
-                case PropType.STMC_PLUS: foodPlus += e; break;
-                case PropType.STMC_MINUS: foodPlus -= e; break;
-                case PropType.EAT_MONEY: eatMoney += e; break;
-                case PropType.STMC_ECO: digestRate *= 1f - e * 0.01f; break;
-                case PropType.HP_PLUS: hpPlus += e; break;
-                case PropType.HEAL_MONEY: healMoney += e; break;
-                case PropType.AUTO_HEAL: autoHeal += e; break;
-                case PropType.EXP_PLUS: expRate += e * 0.01f; break;
-                case PropType.EXP_MONEY: expMoney += e; break;
-                case PropType.BIG_HERO: bigEffect += e; break;
-                case PropType.SMALL_HERO: smallEffect += e; break;
-                case PropType.MULTI_HIT: extraMeleeHit += e; break;
-                case PropType.MULTI_HIT_ITEM: extraRangeHit += e; break;
-                case PropType.MONEY_PLUS: moneyRate += e * 0.01f; break;
-                case PropType.CRYSTAL_PLUS: crystalRate += e * 0.01f; break;
+                case PropType.PICKPOCKET_MASTER:
+                    pickPocketLv += e;
+                    break;
+                case PropType.STMC_PLUS:
+                    foodPlus += e;
+                    break;
+                case PropType.STMC_MINUS:
+                    foodPlus -= e;
+                    break;
+                case PropType.EAT_MONEY:
+                    eatMoney += e;
+                    break;
+                case PropType.STMC_ECO:
+                    digestRate *= 1f - e * 0.01f;
+                    break;
+                case PropType.HP_PLUS:
+                    hpPlus += e;
+                    break;
+                case PropType.HEAL_MONEY:
+                    healMoney += e;
+                    break;
+                case PropType.AUTO_HEAL:
+                    autoHeal += e;
+                    break;
+                case PropType.EXP_PLUS:
+                    expRate += e * 0.01f;
+                    break;
+                case PropType.EXP_MONEY:
+                    expMoney += e;
+                    break;
+                case PropType.BIG_HERO:
+                    bigEffect += e;
+                    break;
+                case PropType.SMALL_HERO:
+                    smallEffect += e;
+                    break;
+                case PropType.MULTI_HIT:
+                    extraMeleeHit += e;
+                    break;
+                case PropType.MULTI_HIT_ITEM:
+                    extraRangeHit += e;
+                    break;
+                case PropType.MONEY_PLUS:
+                    moneyRate += e * 0.01f;
+                    break;
+                case PropType.CRYSTAL_PLUS:
+                    crystalRate += e * 0.01f;
+                    break;
                 case PropType.DROP_HEAL:
                 case PropType.DROP_FOOD:
                 case PropType.DROP_ATK:
-                case PropType.DROP_MAT: dropKinds.Add(prop.propType); break;
-                case PropType.GOLDEN_MEAT: atkRate += e * 0.01f; defRate += e * 0.01f; break;
+                case PropType.DROP_MAT:
+                    dropKinds.Add(prop.propType);
+                    break;
+                case PropType.GOLDEN_MEAT:
+                    atkRate += e * 0.01f;
+                    defRate += e * 0.01f;
+                    break;
                 }
             }
         }
@@ -464,10 +538,18 @@ public class PlayerManager : MonoBehaviour {
         List<int> kinds = new List<int>();
         foreach(PropType kind in dropKinds) {
             switch(kind) {
-            case PropType.DROP_HEAL: kinds.Add(1 + r); break;
-            case PropType.DROP_FOOD: kinds.Add(101 + r); break;
-            case PropType.DROP_ATK: kinds.AddRange(new int[] { 201 + r, 301 + r, 401 + r, 501 + r, 601 + r, 1001 + r }); break;
-            case PropType.DROP_MAT: kinds.AddRange(new int[] { 701, 702, 801 + r }); break;
+            case PropType.DROP_HEAL:
+                kinds.Add(1 + r);
+                break;
+            case PropType.DROP_FOOD:
+                kinds.Add(101 + r);
+                break;
+            case PropType.DROP_ATK:
+                kinds.AddRange(new int[] { 201 + r, 301 + r, 401 + r, 501 + r, 601 + r, 1001 + r });
+                break;
+            case PropType.DROP_MAT:
+                kinds.AddRange(new int[] { 701, 702, 801 + r });
+                break;
             }
         }
         return kinds[Random.Range(0, kinds.Count)];
@@ -485,12 +567,24 @@ public class PlayerManager : MonoBehaviour {
     /// <summary>The slash takes the colour of the weapon's element.</summary>
     Color tGetFxColor() {
         AtkAttr aa = atkAttr;
-        if(aa.frAtk > 0) return Color.red;
-        if(aa.wnAtk > 0) return Color.green;
-        if(aa.thAtk > 0) return Color.yellow;
-        if(aa.icAtk > 0) return Color.cyan;
-        if(aa.ltAtk > 0) return new Color32(255, 197, 0, 255);
-        if(aa.drAtk > 0) return new Color32(208, 0, 208, 255);
+        if(aa.frAtk > 0) {
+            return Color.red;
+        }
+        if(aa.wnAtk > 0) {
+            return Color.green;
+        }
+        if(aa.thAtk > 0) {
+            return Color.yellow;
+        }
+        if(aa.icAtk > 0) {
+            return Color.cyan;
+        }
+        if(aa.ltAtk > 0) {
+            return new Color32(255, 197, 0, 255);
+        }
+        if(aa.drAtk > 0) {
+            return new Color32(208, 0, 208, 255);
+        }
         return Color.white;
     }
 }

@@ -147,39 +147,127 @@ public class UIManager : MonoBehaviour {
 
 //****------------- labels -------------****//
 
-    public string rangeStr() { return tGetText("itemInfo2"); }
-    public string frqStr() { return tGetText("itemInfo3"); }
-    public string evoLvStr() { return tGetText("itemInfo4"); }
-    public string thisAccCanCraftStr() { return tGetText("itemInfo1"); }
-    public string baseItemInfoStr() { return tGetText("itemInfo5") + "\n" + tGetText("itemInfo6"); }
-    public string maxForgeNumStr() { return tGetText("flexMsg18"); }
-    public string forgeMatStr() { return "Forge: " + tGetText("itemName701") + " / " + tGetText("effectName711"); }
-    public string accForgeMatStr() { return "Polish: " + tGetText("itemName702"); }
-    public string researchNumToEvoStr(int num) { return tGetText("itemInfo4") + ": R" + num; }
-    public string researchLimitStr(int num) { return tGetText("flexMsg18") + ": R" + num; }
-    public string researchMatStr(string matName) { return "Material: " + matName; }
-    public string numSelectDialogLabel() { return tGetText("sellDialog2"); }
-    public string numSelectTotal() { return "Total"; }
-    public string sellPrice() { return "Price"; }
-    public string sellConfirmationLabel() { return tGetText("sellDialog1"); }
-    public string changeAmountBtnLabel() { return tGetText("sellDialog2"); }
-    public string purchaseNumLimitStr() { return tGetText("flexMsg15"); }
-    public string sellNumLimitStr() { return tGetText("flexMsg16"); }
-    public string craftNumLimitStr() { return tGetText("flexMsg17"); }
-    public string favDisableMsg() { return "Remove from favorites?"; }
-    public string eggRewardMsg() { return tGetText("flexMsg3") + "\n"; }
-    public string blueBirdTweetGP() { return tGetText("blueBird1"); }
+    public string rangeStr() {
+        return tGetText("itemInfo2");
+    }
+
+    public string frqStr() {
+        return tGetText("itemInfo3");
+    }
+
+    public string evoLvStr() {
+        return tGetText("itemInfo4");
+    }
+
+    public string thisAccCanCraftStr() {
+        return tGetText("itemInfo1");
+    }
+
+    public string baseItemInfoStr() {
+        return tGetText("itemInfo5") + "\n" + tGetText("itemInfo6");
+    }
+
+    public string maxForgeNumStr() {
+        return tGetText("flexMsg18");
+    }
+
+    public string forgeMatStr() {
+        return "Forge: " + tGetText("itemName701") + " / " + tGetText("effectName711");
+    }
+
+    public string accForgeMatStr() {
+        return "Polish: " + tGetText("itemName702");
+    }
+
+    public string researchNumToEvoStr(int num) {
+        return tGetText("itemInfo4") + ": R" + num;
+    }
+
+    public string researchLimitStr(int num) {
+        return tGetText("flexMsg18") + ": R" + num;
+    }
+
+    public string researchMatStr(string matName) {
+        return "Material: " + matName;
+    }
+
+    public string numSelectDialogLabel() {
+        return tGetText("sellDialog2");
+    }
+
+    public string numSelectTotal() {
+        return "Total";
+    }
+
+    public string sellPrice() {
+        return "Price";
+    }
+
+    public string sellConfirmationLabel() {
+        return tGetText("sellDialog1");
+    }
+
+    public string changeAmountBtnLabel() {
+        return tGetText("sellDialog2");
+    }
+
+    public string purchaseNumLimitStr() {
+        return tGetText("flexMsg15");
+    }
+
+    public string sellNumLimitStr() {
+        return tGetText("flexMsg16");
+    }
+
+    public string craftNumLimitStr() {
+        return tGetText("flexMsg17");
+    }
+
+    public string favDisableMsg() {
+        return "Remove from favorites?";
+    }
+
+    public string eggRewardMsg() {
+        return tGetText("flexMsg3") + "\n";
+    }
+
+    public string blueBirdTweetGP() {
+        return tGetText("blueBird1");
+    }
 
 //****------------- messages -------------****//
 
-    public void canceledMsg() { tShowMsg(tGetText("flexMsg9")); }
-    public void noMoneyMsg() { tShowMsg(tGetText("flexMsg6")); }
-    public void noCrystalMsg() { tShowMsg(tGetText("flexMsg7")); }
-    public void noItemNumMsg() { tShowMsg(tGetText("flexMsg8")); }
-    public void InventoryIsFullMsg() { tShowMsg(tGetText("battleLog6")); }
-    public void selectEquipPlaceMsg() { tShowMsg(tGetText("flexMsg1")); }
-    public void selectScPlaceMsg() { tShowMsg(tGetText("flexMsg1")); }
-    public void matNumLimitMsg(int limit) { EntityManager.Instance.showAlartMsgDialog("Up to " + limit + " materials"); }
+    public void canceledMsg() {
+        tShowMsg(tGetText("flexMsg9"));
+    }
+
+    public void noMoneyMsg() {
+        tShowMsg(tGetText("flexMsg6"));
+    }
+
+    public void noCrystalMsg() {
+        tShowMsg(tGetText("flexMsg7"));
+    }
+
+    public void noItemNumMsg() {
+        tShowMsg(tGetText("flexMsg8"));
+    }
+
+    public void InventoryIsFullMsg() {
+        tShowMsg(tGetText("battleLog6"));
+    }
+
+    public void selectEquipPlaceMsg() {
+        tShowMsg(tGetText("flexMsg1"));
+    }
+
+    public void selectScPlaceMsg() {
+        tShowMsg(tGetText("flexMsg1"));
+    }
+
+    public void matNumLimitMsg(int limit) {
+        EntityManager.Instance.showAlartMsgDialog("Up to " + limit + " materials");
+    }
 
     public void purchaseItemMsg(ItemAttr ia) {
         tShowMsg(ia.getNameWithNoNum() + "\n" + tGetText("flexMsg5"));

@@ -143,6 +143,19 @@ public class BattleTests : SceneTest
     }
 
     [Fact]
+    public void HeroWaitsAtTheNewFloorsStartUntilTheEventEnds()
+    {
+        Game.addFloor();
+        EngineHost.Run(0.9f);
+        Assert.True(Game.eventWaitFlg);
+        Assert.Equal(2, Game.currentFloorNum);
+        Assert.Equal(Entities.playerStartPos.x, Player.playerCtrl.transform.position.x);
+        EngineHost.Run(0.3f);
+        Assert.False(Game.eventWaitFlg);
+        Assert.True(Player.playerCtrl.transform.position.x > Entities.playerStartPos.x);
+    }
+
+    [Fact]
     public void FloorChangeIgnoresASecondEndAndASkipWithNoEvent()
     {
         Game.skipEventCoroutine();

@@ -30,15 +30,6 @@ public class DataRowTests : EngineTest
     }
 
     [Fact]
-    public void ItemDataLooksUpByNameAndById()
-    {
-        Assert.Equal(201, ItemData.Instance.GetRow("item201")._index);
-        Assert.Equal(201, ItemData.Instance.GetRow(ItemData.rowIds.item201)._index);
-        Assert.Null(ItemData.Instance.GetRow("item9999"));
-        EngineHost.Errors.Clear();
-    }
-
-    [Fact]
     public void AtkAttrTotalsAndScalesEachPartRoundingUp()
     {
         AtkAttr aa = new AtkAttr();

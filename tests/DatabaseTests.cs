@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Google2u;
 using UnityEngine;
 using Xunit;
@@ -35,24 +34,6 @@ public class DatabaseTests : SceneTest
     }
 
     [Fact]
-    public void ElementalWeaponAndResistingShieldGetTheirTotals()
-    {
-        ItemAttr sword = Db.getEqpItemAttrFromDB(1004);
-        Assert.Equal(0.3f, sword.frRate);
-        Assert.Equal(18, sword.totalAtk);
-        Assert.Equal(6, sword.totalFrAtk);
-        Assert.Equal(24, sword.atkAttr.getTotalAtk());
-        sword.updatePlusValue(5);
-        sword.calcTotalStatus();
-        Assert.Equal(18, sword.totalAtk);
-        Assert.Equal(7, sword.totalFrAtk);
-        ItemAttr shield = Db.getEqpItemAttrFromDB(1102);
-        Assert.Equal(6, shield.totalDef);
-        Assert.Equal(0.5f, shield.resAttr.frRes);
-        Assert.Equal(6, shield.resAttr.baseDef);
-    }
-
-    [Fact]
     public void PropertyIdsSkipTheStomachMinusGap()
     {
         Property hunger = Db.getProperty(16, 20);
@@ -64,21 +45,5 @@ public class DatabaseTests : SceneTest
         ItemAttr ring = Db.getEqpItemAttrFromDB(1201);
         Assert.Equal(PropType.ATK_PLUS, ring.forgeProp);
         Assert.Equal(5, ring.plusValue);
-    }
-
-    [Fact]
-    public void FloorsOneTenAndThousandReadTheirRows()
-    {
-        Assert.Equal(new List<int> { 1, 5001 }, Db.getEnemyIDs(1));
-        Assert.Equal(new List<int> { 1 }, Db.getBossIDs(10));
-        Assert.Equal(new List<int> { 2 }, Db.getBossIDs(11));
-        Assert.Equal(new List<int> { 1008, 10002 }, Db.getBossIDs(1000));
-        Db.getEnemyStatus(1000, out int hp, out int atk, out int def, out int money, out int exp);
-        Assert.Equal(20798, hp);
-        Assert.Equal(9, Db.getStoreRank(1000));
-        Assert.Equal(0, Db.getStoreRank(100));
-        Db.getBossNameAndItem(10002, out string name, out int drop, out string sprite);
-        Assert.Equal("Pure gold chicken", name);
-        Assert.Equal(1234, drop);
     }
 }

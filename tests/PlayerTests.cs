@@ -21,6 +21,11 @@ public class PlayerTests : SceneTest
         Assert.Equal(6, Player.atkAttr.frAtk);
         Assert.Equal(Color.red, Player.fxColor);
         Assert.Equal((int)EquipType.WEAPON, sword.equipFlg);
+        sword.updatePlusValue(5);
+        sword.calcTotalStatus();
+        Player.calcStatus();
+        Assert.Equal(10 + 18, Player.atkAttr.baseAtk);
+        Assert.Equal(7, Player.atkAttr.frAtk);
         EngineHost.Step();
         SpriteRenderer weapon = Part<SpriteRenderer>(Player.playerCtrl, "weaponSprite");
         Assert.Equal("weapons_3", weapon.sprite.name);
@@ -171,7 +176,8 @@ public class PlayerTests : SceneTest
         Assert.Contains(DatabaseManager.Instance.getMultiLang("battleLog4"), UIManager.Instance.battleLogText.text);
         Player.eatFood(30);
         int hp = Player.hp;
-        EngineHost.Run(2.1f);
-        Assert.True(Player.hp > hp);
+        EngineHost.Run(6f);
+        // Eco boots halve the auto-heal too: about 3 points in 6 seconds, where 6 without them.
+        Assert.InRange(Player.hp - hp, 2, 4);
     }
 }

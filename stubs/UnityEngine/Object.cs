@@ -156,8 +156,6 @@ namespace UnityEngine
 
         public void Translate(Vector3 translation) { position = position + translation; }
 
-        public void SetParent(Transform newParent) { SetParent(newParent, true); }
-
         public void SetParent(Transform newParent, bool worldPositionStays)
         {
             Vector3 world = position;
