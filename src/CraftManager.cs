@@ -56,9 +56,10 @@ public class CraftManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// The craft menu's button. Ingots and polish each add +1 for a crystal, same-type equipment
-    /// adds its own plus, all up to the forge limit; a star mineral ranks the item up to its rank;
-    /// reagents add research steps for a crystal each, and at the research limit the item evolves.
+    /// The craft menu's button. Ingots and polish each add +1 for a crystal and same-type
+    /// equipment adds its own plus, all up to the forge limit, and hands on its unique properties,
+    /// which marks the item modified; a star mineral ranks the item up to its rank; reagents add
+    /// research steps for a crystal each, and at the research limit the item evolves.
     /// </summary>
     public void craft() {
         if(baseItem == null || matItems.Count == 0) {
@@ -88,6 +89,12 @@ public class CraftManager : MonoBehaviour {
             return;
         } else {
             msg = tForge(steps, rank);
+        }
+        foreach(ItemAttr mat in matItems) {
+            if(mat.isEquipable) {
+                baseItem.addUniqueProps(mat.uniquePropList);
+                baseItem.setModFlg(true);
+            }
         }
         GameManager.Instance.useStone(crystals);
         ItemManager.Instance.removeItemAttrs(matItems);

@@ -49,10 +49,12 @@ public static class GameScene {
         for(int i = 0; i < pm.eqpBtns.Length; i++) {
             pm.eqpBtns[i] = tChild(main, "eqpBtn" + i).AddComponent<CurrentEqpBtnCtrl>();
             pm.eqpBtns[i].equipType = (EquipType)i;
+            tOnClick(pm.eqpBtns[i], null, pm.eqpBtns[i].buttonPressed);
         }
         for(int i = 0; i < ui.scBtns.Length; i++) {
             ui.scBtns[i] = tChild(main, "scBtn" + (i + 1)).AddComponent<SCBtnCtrl>();
             SceneData.Set(ui.scBtns[i], "quickIndex", i + 1);
+            tOnClick(ui.scBtns[i], null, ui.scBtns[i].buttonPressed);
         }
         // Menu panel 1: the item list with its sort tabs and count.
         Transform items = ui.menuPanels[1].transform;
@@ -62,7 +64,11 @@ public static class GameScene {
             UnityAction sort = sorts[i];
             ui.sortToggles[i].transform.SetParent(items, false);
             ui.sortToggles[i].group = tabs;
-            ui.sortToggles[i].onValueChanged.AddListener(on => { if(on) sort(); });
+            ui.sortToggles[i].onValueChanged.AddListener(on => {
+                if(on) {
+                    sort();
+                }
+            });
         }
         ui.itemTotalNumText.transform.SetParent(items, false);
         em.itemListContent.SetParent(items, false);
@@ -72,19 +78,20 @@ public static class GameScene {
         em.storeListContent.SetParent(ui.menuPanels[2].transform, false);
         Transform craft = ui.menuPanels[3].transform;
         cm.selectedBaseBtn = tChild(craft, "selectedBaseBtn").AddComponent<SelectedBaseBtnCtrl>();
+        tOnClick(cm.selectedBaseBtn, null, cm.selectedBaseBtn.buttonPressed);
+        tOnClick(cm.selectedBaseBtn, "clearBtn", cm.selectedBaseBtn.clearBaseItem);
         em.selectedMatPanel.SetParent(craft, false);
-        tButton(craft, "baseItemBtn", em.createBaseItemPanel);
-        tButton(craft, "matItemBtn", em.createMatItemPanel);
-        tButton(craft, "craftBtn", cm.craft);
+        tOnClick(craft, "baseItemBtn", em.createBaseItemPanel);
+        tOnClick(craft, "matItemBtn", em.createMatItemPanel);
+        tOnClick(craft, "craftBtn", cm.craft);
         Transform settings = ui.menuPanels[4].transform;
-        tButton(settings, "volumeBtn", em.createVolumePanel);
-        tButton(settings, "langBtn", em.createLangPanel);
-        tButton(settings, "helpBtn", em.createHelp);
-        tButton(settings, "iapBtn", em.createIAPMenu);
+        tOnClick(settings, "volumeBtn", em.createVolumePanel);
+        tOnClick(settings, "langBtn", em.createLangPanel);
+        tOnClick(settings, "helpBtn", em.createHelp);
+        tOnClick(settings, "iapBtn", em.createIAPMenu);
         Transform menuTabs = tChild(ui.transform, "menuTabs").transform;
         for(int i = 0; i < ui.menuPanels.Length; i++) {
-            int index = i;
-            tButton(menuTabs, "tab" + i, () => ui.showMenuPanel(index));
+            tOnClick(menuTabs, "tab" + i, ui.showMenuPanel, i);
         }
         ui.bossHpPanel = tChild(ui.transform, "bossHpPanel").AddComponent<BossHpPanelCtrl>();
 
@@ -126,51 +133,112 @@ public static class GameScene {
         tFx(tPrefab(em.enemyRangedFxPrefab, null).AddComponent<EnemyFxCtrl>(), "enemyFx");
     }
 
-    /// <summary>List buttons, menus, dialogs and panels. A button's label sits inside the button.</summary>
+    /// <summary>
+    /// List buttons, menus, dialogs and panels. A button's label sits inside the button; each
+    /// control calls its handler in the template, so every copy calls its own.
+    /// </summary>
     static void tBuildUiPrefabs(EntityManager em) {
         tPrefab(em.popupTextPrefab, null).AddComponent<PopupTextCtrl>();
         tPrefab(em.flexMsgPrefab, null).AddComponent<FlexMsgCtrl>();
-        tPrefab(em.itemBtnPrefab, null).AddComponent<Button>().gameObject.AddComponent<ItemBtnCtrl>();
-        tNest(tPrefab(em.itemMenuPrefab, null).AddComponent<ItemMenuCtrl>(), "eqp", "use", "sc", "sell", "close");
-        tPrefab(em.itemDetailPrefab, null).AddComponent<ItemDetailCtrl>();
-        tPrefab(em.storeItemBtnPrefab, null).AddComponent<Button>().gameObject.AddComponent<StoreItemBtnCtrl>();
-        tNest(tPrefab(em.storeItemMenuPrefab, null).AddComponent<StoreItemMenuCtrl>(), "purchase", "bulk", "cancel");
+        ItemBtnCtrl itemBtn = tPrefab(em.itemBtnPrefab, null).AddComponent<ItemBtnCtrl>();
+        tOnClick(itemBtn, null, itemBtn.buttonPressed);
+        ItemMenuCtrl menu = tPrefab(em.itemMenuPrefab, null).AddComponent<ItemMenuCtrl>();
+        tNest(menu, "eqp", "use", "sc", "sell", "close");
+        tOnClick(menu, "eqpBtn", menu.equipBtnPressed);
+        tOnClick(menu, "useBtn", menu.useBtnPressed);
+        tOnClick(menu, "scBtn", menu.shortcutBtnPressed);
+        tOnClick(menu, "sellBtn", menu.sellBtnPressed);
+        tOnClick(menu, "closeBtn", menu.closeItemMenu);
+        SceneData.Call(menu.transform.Find("favTgl").GetComponent<Toggle>().onValueChanged, menu.favBtnPressed);
+        ItemDetailCtrl detail = tPrefab(em.itemDetailPrefab, null).AddComponent<ItemDetailCtrl>();
+        tOnClick(detail, "closeBtn", detail.closeItemMenu);
+        StoreItemBtnCtrl storeBtn = tPrefab(em.storeItemBtnPrefab, null).AddComponent<StoreItemBtnCtrl>();
+        tOnClick(storeBtn, null, storeBtn.buttonPressed);
+        StoreItemMenuCtrl storeMenu = tPrefab(em.storeItemMenuPrefab, null).AddComponent<StoreItemMenuCtrl>();
+        tNest(storeMenu, "purchase", "bulk", "cancel");
+        tOnClick(storeMenu, "purchaseBtn", storeMenu.purchaseBtnPressed);
+        tOnClick(storeMenu, "bulkBtn", storeMenu.bulkBtnPressed);
+        tOnClick(storeMenu, "cancelBtn", storeMenu.closeItemMenu);
         SellItemDialogCtrl sell = tPrefab(em.sellItemDialogPrefab, null).AddComponent<SellItemDialogCtrl>();
         sell.transform.Find("amountBtnLabel").SetParent(sell.numSelectBtn.transform, false);
+        tOnClick(sell, "numSelectBtn", sell.numChangeBtnPressed);
+        tOnClick(sell, "okBtn", sell.okBtnPressed);
+        tOnClick(sell, "cancelBtn", sell.cancelBtnPressed);
         NumSelectDialogCtrl num = tPrefab(em.numSelectDialogPrefab, null).AddComponent<NumSelectDialogCtrl>();
         System.Collections.Generic.List<Text> digits = new System.Collections.Generic.List<Text>();
         for(int i = 0; i < 5; i++) {
             digits.Add(tChild(num.transform, "digit" + i).AddComponent<Text>());
         }
         SceneData.Set(num, "currentNumText", digits);
-        tPrefab(em.accSelectMenuPrefab, null).AddComponent<AccSelectCtrl>();
-        tPrefab(em.scSelectMenuPrefab, null).AddComponent<SCSelectCtrl>();
-        tPrefab(em.quickSelectMenuPrefab, null).AddComponent<quickSelectPanelCtrl>();
-        tPrefab(em.quickSelectBtnPrefab, null).AddComponent<Button>().gameObject.AddComponent<quickSelectBtnCtrl>();
-        tPrefab(em.favDisableDialogPrefab, null).AddComponent<FavDisableDialogCtrl>();
+        // One button a step and digit, up and down.
+        for(int step = 1; step <= 10000; step *= 10) {
+            tOnClick(num, "numBtn+" + step, num.numBtnPressed, step);
+            tOnClick(num, "numBtn-" + step, num.numBtnPressed, -step);
+        }
+        tOnClick(num, "clearBtn", num.clearBtnPressed);
+        tOnClick(num, "okBtn", num.okBtnPressed);
+        tOnClick(num, "outOfDialogBtn", num.outOfDialogPressed);
+        AccSelectCtrl acc = tPrefab(em.accSelectMenuPrefab, null).AddComponent<AccSelectCtrl>();
+        for(int i = 1; i <= 3; i++) {
+            tOnClick(acc, "accBtn" + i, acc.AccBtnPressed, i);
+        }
+        tOnClick(acc, "closeBtn", acc.closeAccSelectMenu);
+        SCSelectCtrl sc = tPrefab(em.scSelectMenuPrefab, null).AddComponent<SCSelectCtrl>();
+        for(int i = 1; i <= 4; i++) {
+            tOnClick(sc, "scBtn" + i, sc.ScBtnPressed, i);
+        }
+        tOnClick(sc, "closeBtn", sc.closeScSelectMenu);
+        quickSelectPanelCtrl quick = tPrefab(em.quickSelectMenuPrefab, null).AddComponent<quickSelectPanelCtrl>();
+        tOnClick(quick, "closeBtn", quick.closeQuickSelectPanel);
+        quickSelectBtnCtrl quickBtn = tPrefab(em.quickSelectBtnPrefab, null).AddComponent<quickSelectBtnCtrl>();
+        tOnClick(quickBtn, null, quickBtn.buttonPressed);
+        FavDisableDialogCtrl fav = tPrefab(em.favDisableDialogPrefab, null).AddComponent<FavDisableDialogCtrl>();
+        tOnClick(fav, "okBtn", fav.okBtnPressed);
+        tOnClick(fav, "cancelBtn", fav.cancelBtnPressed);
         BaseItemPanelCtrl basePanel = tPrefab(em.baseItemPanelPrefab, null).AddComponent<BaseItemPanelCtrl>();
         basePanel.listPanel.gameObject.AddComponent<ToggleGroup>();
+        for(int i = 0; i < 2; i++) {
+            SceneData.Call(basePanel.transform.Find("sortToggles_" + i).GetComponent<Toggle>().onValueChanged, basePanel.recreateBaseItemList, i);
+        }
+        tOnClick(basePanel, "okBtn", basePanel.okBtnPressed);
+        tOnClick(basePanel, "closeBtn", basePanel.closeBaseItemPanel);
         tPrefab(em.baseItemBtnPrefab, null).AddComponent<Toggle>().gameObject.AddComponent<BaseItemBtnCtrl>();
-        tPrefab(em.matItemPanelPrefab, null).AddComponent<MatItemPanelCtrl>();
+        MatItemPanelCtrl matPanel = tPrefab(em.matItemPanelPrefab, null).AddComponent<MatItemPanelCtrl>();
+        tOnClick(matPanel, "okBtn", matPanel.okBtnPressed);
+        tOnClick(matPanel, "closeBtn", matPanel.closeMatItemPanel);
         tPrefab(em.matItemBtnPrefab, null).AddComponent<Toggle>().gameObject.AddComponent<MatItemBtnCtrl>();
-        tPrefab(em.selectedMatBtnPrefab, null).AddComponent<SelectedMatBtnCtrl>();
-        tPrefab(em.helpPanelPrefab, null).AddComponent<HelpPanelCtrl>();
-        tChild(em.helpPanelPrefab.transform, "title").AddComponent<Text>().text = "How to play";
+        SelectedMatBtnCtrl selectedMat = tPrefab(em.selectedMatBtnPrefab, null).AddComponent<SelectedMatBtnCtrl>();
+        tOnClick(selectedMat, "clearBtn", selectedMat.clearMatItem);
+        HelpPanelCtrl help = tPrefab(em.helpPanelPrefab, null).AddComponent<HelpPanelCtrl>();
+        tChild(help.transform, "title").AddComponent<Text>().text = "How to play";
+        tOnClick(help, "closeBtn", help.closeBtnPressed);
         GameObject langPanel = tPrefab(em.langPanelPrefab, null);
-        langPanel.AddComponent<LangPanelCtrl>();
+        LangPanelCtrl lang = langPanel.AddComponent<LangPanelCtrl>();
+        tOnClick(lang, "closeBtn", lang.closeBtnPressed);
         string[] langNames = { "日本語", "English", "한국어", "简体中文", "繁體中文", "Español", "Português" };
         for(int i = 0; i < langNames.Length; i++) {
             GameObject langBtn = tChild(langPanel.transform, "langBtn" + i);
             langBtn.AddComponent<langBtnCtrl>().thisLang = (Language)i;
             tChild(langBtn.transform, "label").AddComponent<Text>().text = langNames[i];
         }
-        tPrefab(em.volumePanelPrefab, null).AddComponent<VolumePanelCtrl>();
-        GameObject iapPanel = tPrefab(em.iapPanelPrefab, null);
-        iapPanel.AddComponent<IAPPanelCtrl>();
+        VolumePanelCtrl volume = tPrefab(em.volumePanelPrefab, null).AddComponent<VolumePanelCtrl>();
+        Slider bgm = volume.transform.Find("bgmSlider").GetComponent<Slider>();
+        SceneData.Call(bgm.onValueChanged, volume.setBgmValue);
+        SceneData.Call(bgm.onValueChanged, volume.bgmValueChanged);
+        Slider sound = volume.transform.Find("soundSlider").GetComponent<Slider>();
+        SceneData.Call(sound.onValueChanged, volume.setSoundValue);
+        SceneData.Call(sound.onValueChanged, volume.soundValueChanged);
+        tOnClick(volume, "closeBtn", volume.closeBtnPressed);
+        IAPPanelCtrl iapPanel = tPrefab(em.iapPanelPrefab, null).AddComponent<IAPPanelCtrl>();
         foreach(TierType tier in System.Enum.GetValues(typeof(TierType))) {
-            tChild(iapPanel.transform, "iapBtn" + tier).AddComponent<IAPBtnCtrl>().tierType = tier;
+            IAPBtnCtrl iapBtn = tChild(iapPanel.transform, "iapBtn" + tier).AddComponent<IAPBtnCtrl>();
+            iapBtn.tierType = tier;
+            tOnClick(iapBtn, null, iapBtn.buttonPressed);
         }
-        tPrefab(em.selfPromoPanelPrefab, null).AddComponent<PromoPanelCtrl>();
+        tOnClick(iapPanel, "closeBtn", iapPanel.closeBtnPressed);
+        PromoPanelCtrl promo = tPrefab(em.selfPromoPanelPrefab, null).AddComponent<PromoPanelCtrl>();
+        tOnClick(promo, "promoBtn", promo.promoBtnPressed);
+        tOnClick(promo, "closeBtn", promo.closeBtnPressed);
     }
 
 //****------------- helpers -------------****//
@@ -226,8 +294,18 @@ public static class GameScene {
         }
     }
 
-    static void tButton(Transform parent, string name, UnityAction onClick) {
-        tChild(parent, name).AddComponent<Button>().onClick.AddListener(onClick);
+    /// <summary>
+    /// The named child's button (made if missing; with no name, the object's own) calls the handler
+    /// when tapped, with the given arguments: a persistent call, which copies of a template keep.
+    /// </summary>
+    static void tOnClick(Component owner, string name, System.Delegate handler, params object[] args) {
+        Transform t = name == null ? owner.transform : owner.transform.Find(name);
+        GameObject go = t != null ? t.gameObject : tChild(owner.transform, name);
+        Button btn = go.GetComponent<Button>();
+        if(btn == null) {
+            btn = go.AddComponent<Button>();
+        }
+        SceneData.Call(btn.onClick, handler, args);
     }
 
     /// <summary>Puts each "xBtnText" label inside its "xBtn" button, which reads it as its child.</summary>

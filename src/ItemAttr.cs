@@ -752,6 +752,7 @@ public class ItemAttr {
 		itemIconID = ia.itemIconID;
 		itemRank = ia.itemRank;
 		evoID = ia.evoID;
+		researchLimit = ia.researchLimit;
 		plusValue = ia.plusValue;
 		effectnum = ia.effectnum;
 		effectDelta = ia.effectDelta;

@@ -4,35 +4,35 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Job 9: the craft menu's base item and material panels, forge, polish, rank up and research.
+// Job 9: the craft menu's base item and material panels, forge, polish, rank up and research, by taps.
 public class CraftTests : SceneTest
 {
     private static void Tap(string craftButton)
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance.menuPanels[3].transform, craftButton).gameObject);
+        Tap(UIManager.Instance.menuPanels[3].transform, craftButton);
         EngineHost.Step();
     }
 
     /// <summary>Chooses the base item in the base item panel, as the player taps it and OK.</summary>
     private static void ChooseBase(ItemAttr ia, int sortNum)
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab3").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab3");
         Tap("baseItemBtn");
         BaseItemPanelCtrl panel = Shown<BaseItemPanelCtrl>();
-        panel.recreateBaseItemList(sortNum);
+        Tap(panel, "sortToggles_" + sortNum);
         EngineHost.Step();
         foreach (Transform btn in panel.listPanel)
         {
             EngineHost.Click(btn.gameObject);
             if (CraftInfoOf(panel).StartsWith(ia.getNameWithNoNum(panel.itemInfoText.fontSize))) break;
         }
-        panel.okBtnPressed();
+        Tap(panel, "okBtn");
         EngineHost.Step();
     }
 
     private static string CraftInfoOf(BaseItemPanelCtrl panel) { return panel.itemInfoText.text; }
 
-    /// <summary>Opens the material panel and taps the materials; a number goes into the picker that opens.</summary>
+    /// <summary>Opens the material panel and taps the materials; a number goes into the picker that opens, digit by digit.</summary>
     private static MatItemPanelCtrl PickMaterials(params (int itemId, int num)[] picks)
     {
         Tap("matItemBtn");
@@ -44,8 +44,9 @@ public class CraftTests : SceneTest
             NumSelectDialogCtrl picker = Shown<NumSelectDialogCtrl>();
             if (picker != null)
             {
-                picker.numBtnPressed(num);
-                picker.okBtnPressed();
+                for (int step = 10000; step >= 1; step /= 10)
+                    for (int i = 0; i < num / step % 10; i++) Tap(picker, "numBtn+" + step);
+                Tap(picker, "okBtn");
                 EngineHost.Step();
             }
         }
@@ -60,7 +61,7 @@ public class CraftTests : SceneTest
         Game.stoneNum = 10;
         ChooseBase(sword, 0);
         Assert.Same(sword, CraftManager.Instance.getBaseItem());
-        PickMaterials((701, 3)).okBtnPressed();
+        Tap(PickMaterials((701, 3)), "okBtn");
         Assert.Single(Children(Entities.selectedMatPanel));
         Tap("craftBtn");
         Assert.Equal(3, sword.plusValue);
@@ -81,7 +82,7 @@ public class CraftTests : SceneTest
         MatItemPanelCtrl panel = PickMaterials((701, 3));
         Assert.True(Said("flexMsg17"));
         Assert.Equal(1, ingots.getSelectedNum());
-        panel.okBtnPressed();
+        Tap(panel, "okBtn");
         Tap("craftBtn");
         Assert.Equal(15, sword.plusValue);
         Assert.True(Said("flexMsg13"));
@@ -104,7 +105,7 @@ public class CraftTests : SceneTest
         ChooseBase(sword, 0);
         MatItemPanelCtrl panel = PickMaterials((713, 1));
         Assert.Single(Entities.craftMatBtnList);
-        panel.okBtnPressed();
+        Tap(panel, "okBtn");
         Tap("craftBtn");
         Assert.Equal(3, sword.itemRank);
         Assert.Equal(25, sword.forgeLimit);
@@ -120,7 +121,7 @@ public class CraftTests : SceneTest
         Items.addItemAttr(702, 4);
         Game.stoneNum = 4;
         ChooseBase(ring, 0);
-        PickMaterials((702, 4)).okBtnPressed();
+        Tap(PickMaterials((702, 4)), "okBtn");
         Tap("craftBtn");
         Assert.Equal(9, ring.plusValue);
         Assert.Equal(9, ring.uniquePropList.Single(x => x.propType == PropType.ATK_PLUS).propEffect);
@@ -135,7 +136,7 @@ public class CraftTests : SceneTest
         Items.addItemAttr(801, 45);
         Game.stoneNum = 100;
         ChooseBase(herbs, 1);
-        PickMaterials((801, 10)).okBtnPressed();
+        Tap(PickMaterials((801, 10)), "okBtn");
         Tap("craftBtn");
         Assert.Equal(10, herbs.plusValue);
         Assert.Equal(20 + 2 * 10, herbs.itemEffectList[0].itemEffectNum);
@@ -144,13 +145,41 @@ public class CraftTests : SceneTest
         Assert.Equal(10, bought.plusValue);
         Assert.Equal(40, bought.itemEffectList[0].itemEffectNum);
         ChooseBase(bought, 1);
-        PickMaterials((801, 30)).okBtnPressed();
+        Tap(PickMaterials((801, 30)), "okBtn");
         Tap("craftBtn");
         Assert.Equal(2, bought.itemId);
         Assert.Equal(0, bought.plusValue);
+        Assert.Equal(DatabaseManager.Instance.getItemAttrFromDB(2).researchLimit, bought.researchLimit);
+        Assert.NotEqual(herbs.researchLimit, bought.researchLimit);
         Assert.True(Said("flexMsg12"));
         Assert.Equal(2, DatabaseManager.Instance.researchItemList.Single().itemId);
         Assert.Equal(5, Items.getItemNum(801));
+    }
+
+    [Fact]
+    public void EquipmentMaterialHandsOnItsPlusAndItsUniquePropertiesAndPanelsClose()
+    {
+        ItemAttr sword = Items.addEqpItemAttr(1011);
+        sword.addUniqueProp(new Property(PropType.ATK_PLUS, 2));
+        ItemAttr old = Items.addEqpItemAttr(1012);
+        old.updatePlusValue(2);
+        old.addUniqueProp(new Property(PropType.ATK_PLUS, 3));
+        old.addUniqueProp(new Property(PropType.MULTI_HIT, 1));
+        ChooseBase(sword, 0);
+        Tap(PickMaterials((1012, 0)), "okBtn");
+        Tap("craftBtn");
+        Assert.Equal(2, sword.plusValue);
+        Assert.Equal(5, sword.uniquePropList.Single(x => x.propType == PropType.ATK_PLUS).propEffect);
+        Assert.Contains(sword.uniquePropList, x => x.propType == PropType.MULTI_HIT);
+        Assert.True(sword.isModified);
+        Assert.DoesNotContain(old, Items.itemAttrList);
+        Tap("baseItemBtn");
+        Tap(Shown<BaseItemPanelCtrl>(), "closeBtn");
+        Tap("matItemBtn");
+        Tap(Shown<MatItemPanelCtrl>(), "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<MatItemPanelCtrl>());
+        Assert.Same(sword, CraftManager.Instance.getBaseItem());
     }
 
     [Fact]

@@ -3,16 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 5 to 7: the item list, the item menu and the slot buttons, a tap being the handler it calls.
+// Jobs 5 to 7: the item list, the item menu and the slot buttons, each step a tap on its control.
 public class ItemTests : SceneTest
 {
-    private static ItemMenuCtrl Menu(ItemAttr ia)
-    {
-        EngineHost.Step();
-        Entities.createItemMenu(ia);
-        return Shown<ItemMenuCtrl>();
-    }
-
     private static int ListedButtons()
     {
         EngineHost.Step();
@@ -28,7 +21,7 @@ public class ItemTests : SceneTest
         EngineHost.Step();
         Assert.Equal("6/255", UIManager.Instance.itemTotalNumText.text);
         Assert.Equal(6, ListedButtons());
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab1").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab1");
         Assert.True(UIManager.Instance.menuPanels[1].activeSelf);
         EngineHost.Click(UIManager.Instance.sortToggles[1].gameObject);
         Assert.Equal(SortType.WEAPON, Game.getCurrentSortType());
@@ -46,27 +39,32 @@ public class ItemTests : SceneTest
     public void ItemMenuEquipsAndUnequipsAWeapon()
     {
         ItemAttr sword = Items.addEqpItemAttr(1011);
-        Menu(sword).equipBtnPressed();
+        Tap(OpenItemMenu(sword), "eqpBtn");
         Assert.Equal((int)EquipType.WEAPON, sword.equipFlg);
         Assert.Equal(sword.getName(), Part<Text>(Player.eqpBtns[0], "nameText").text);
-        ItemMenuCtrl menu = Menu(sword);
+        ItemMenuCtrl menu = OpenItemMenu(sword);
         Assert.Equal("Remove", Part<Text>(menu, "eqpBtn/eqpBtnText").text);
-        menu.equipBtnPressed();
+        Tap(menu, "eqpBtn");
         Assert.Equal(-1, sword.equipFlg);
         Assert.Equal(string.Empty, Part<Text>(Player.eqpBtns[0], "nameText").text);
     }
 
     [Fact]
-    public void AccessoryAsksForItsSlot()
+    public void AccessoryAsksForItsSlotAndClosingThePickerCancels()
     {
         ItemAttr ring = Items.addEqpItemAttr(1201);
-        UIManager.Instance.showMenuPanel(1);
-        Menu(ring).equipBtnPressed();
+        Tap(OpenItemMenu(ring), "eqpBtn");
         Assert.True(UIManager.Instance.menuPanels[0].activeSelf);
         Assert.True(Said("flexMsg1"));
-        Shown<AccSelectCtrl>().AccBtnPressed(2);
+        Tap(Shown<AccSelectCtrl>(), "accBtn2");
         Assert.Equal((int)EquipType.ACC2, ring.equipFlg);
         Assert.Equal(ring.getName(), Part<Text>(Player.eqpBtns[3], "nameText").text);
+        Tap(OpenItemMenu(Items.addEqpItemAttr(1202)), "eqpBtn");
+        Tap(Shown<AccSelectCtrl>(), "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<AccSelectCtrl>());
+        Assert.True(Said("flexMsg9"));
+        Assert.Equal(-1, Items.itemAttrList.Single(x => x.itemId == 1202).equipFlg);
     }
 
     [Fact]
@@ -77,19 +75,19 @@ public class ItemTests : SceneTest
         Player.isStoped = true;
         Player.hp = 50;
         Player.food = 50f;
-        Menu(Items.addItemAttr(1)).useBtnPressed();
+        Tap(OpenItemMenu(Items.addItemAttr(1)), "useBtn");
         Assert.Equal(70, Player.hp);
-        Menu(Items.addItemAttr(101)).useBtnPressed();
+        Tap(OpenItemMenu(Items.addItemAttr(101)), "useBtn");
         Assert.InRange(Player.food, 59.8f, 60f);
         EnemyCtrl near = SpawnEnemy(-1.5f, 100000, 0, 0);
         EnemyCtrl far = SpawnEnemy(1.5f, 100000, 0, 0);
-        Menu(Items.addItemAttr(201)).useBtnPressed();
+        Tap(OpenItemMenu(Items.addItemAttr(201)), "useBtn");
         Assert.InRange(100000 - far.enemyHp, 114, 126);
         foreach (int staff in new[] { 301, 401, 501, 1001, 601 })
         {
             int hp = near.enemyHp;
             ItemAttr item = Items.addItemAttr(staff);
-            Menu(item).useBtnPressed();
+            Tap(OpenItemMenu(item), "useBtn");
             EngineHost.Run(0.5f);
             Assert.True(near.enemyHp < hp - 30, item.itemName);
             Assert.Equal(0, Items.getItemNum(staff));
@@ -100,18 +98,18 @@ public class ItemTests : SceneTest
     public void ShortcutIsSetUsedAndCleared()
     {
         ItemAttr herb = Items.addItemAttr(1, 3);
-        Menu(herb).shortcutBtnPressed();
-        Shown<SCSelectCtrl>().ScBtnPressed(2);
+        Tap(OpenItemMenu(herb), "scBtn");
+        Tap(Shown<SCSelectCtrl>(), "scBtn2");
         Assert.Equal(2, herb.shortcutFlg);
         SCBtnCtrl slot = UIManager.Instance.scBtns[1];
         Assert.Equal("<size=10>x</size>3", Part<Text>(slot, "nameText").text);
         Player.hp = 50;
-        slot.buttonPressed();
+        Tap(slot);
         Assert.Equal(70, Player.hp);
         Assert.Equal("<size=10>x</size>2", Part<Text>(slot, "nameText").text);
-        ItemMenuCtrl menu = Menu(herb);
+        ItemMenuCtrl menu = OpenItemMenu(herb);
         Assert.Equal(DatabaseManager.Instance.getMultiLang("menuBtn5"), Part<Text>(menu, "scBtn/scBtnText").text);
-        menu.shortcutBtnPressed();
+        Tap(menu, "scBtn");
         Assert.Equal(-1, herb.shortcutFlg);
         Assert.Equal(string.Empty, Part<Text>(slot, "nameText").text);
     }
@@ -120,18 +118,18 @@ public class ItemTests : SceneTest
     public void FavouriteBlocksSellingAndUntickingAsksFirst()
     {
         ItemAttr sword = Items.addEqpItemAttr(1011);
-        ItemMenuCtrl menu = Menu(sword);
-        menu.favBtnPressed(true);
+        ItemMenuCtrl menu = OpenItemMenu(sword);
+        Tap(menu, "favTgl");
         Assert.True(sword.isFavorite);
         Assert.False(Part<Button>(menu, "sellBtn").interactable);
-        menu.favBtnPressed(false);
+        Tap(menu, "favTgl");
         Assert.True(sword.isFavorite);
         Assert.True(Part<Toggle>(menu, "favTgl").isOn);
-        FavDisableDialogCtrl ask = Shown<FavDisableDialogCtrl>();
-        ask.cancelBtnPressed();
+        Tap(Shown<FavDisableDialogCtrl>(), "cancelBtn");
+        EngineHost.Step();
         Assert.True(sword.isFavorite);
-        menu.favBtnPressed(false);
-        Shown<FavDisableDialogCtrl>().okBtnPressed();
+        Tap(menu, "favTgl");
+        Tap(Shown<FavDisableDialogCtrl>(), "okBtn");
         EngineHost.Step();
         Assert.False(sword.isFavorite);
         Assert.True(Part<Button>(Shown<ItemMenuCtrl>(), "sellBtn").interactable);
@@ -141,35 +139,43 @@ public class ItemTests : SceneTest
     public void SellingAChosenAmountThenTheWholeStack()
     {
         ItemAttr herbs = Items.addItemAttr(1, 5);
-        Menu(herbs).sellBtnPressed();
+        Tap(OpenItemMenu(herbs), "sellBtn");
         SellItemDialogCtrl sell = Shown<SellItemDialogCtrl>();
-        sell.numChangeBtnPressed();
+        Tap(sell, "numSelectBtn");
         NumSelectDialogCtrl picker = Shown<NumSelectDialogCtrl>();
-        picker.numBtnPressed(10);
+        Tap(picker, "numBtn+10");
         Assert.True(EngineHost.Errors.Count == 0 && Said("flexMsg16"));
-        picker.clearBtnPressed();
-        picker.numBtnPressed(3);
-        picker.okBtnPressed();
-        sell.okBtnPressed();
+        Tap(picker, "clearBtn");
+        Tap(picker, "numBtn+1");
+        Tap(picker, "numBtn+1");
+        Tap(picker, "numBtn+1");
+        Tap(picker, "okBtn");
+        Tap(sell, "okBtn");
         Assert.Equal(60, Game.moneyNum);
         Assert.Equal(2, Items.getItemNum(1));
-        Menu(herbs).sellBtnPressed();
+        Tap(OpenItemMenu(herbs), "sellBtn");
         EngineHost.Step();
-        Shown<SellItemDialogCtrl>().okBtnPressed();
+        Tap(Shown<SellItemDialogCtrl>(), "okBtn");
         Assert.Equal(100, Game.moneyNum);
         Assert.DoesNotContain(herbs, Items.itemAttrList);
     }
 
     [Fact]
-    public void DetailViewShowsTheBaseItem()
+    public void DetailViewShowsTheBaseItemUntilItIsCleared()
     {
         ItemAttr sword = Items.addEqpItemAttr(1011);
         CraftManager.Instance.setBaseItem(sword);
-        CraftManager.Instance.selectedBaseBtn.buttonPressed();
+        Tap(UIManager.Instance, "menuTabs/tab3");
+        SelectedBaseBtnCtrl selected = CraftManager.Instance.selectedBaseBtn;
+        Tap(selected);
         ItemDetailCtrl detail = Shown<ItemDetailCtrl>();
         Assert.StartsWith(sword.getName(), Part<Text>(detail, "infoText").text);
-        detail.closeItemMenu();
+        Tap(detail, "closeBtn");
         EngineHost.Step();
+        Assert.Null(Shown<ItemDetailCtrl>());
+        Tap(selected, "clearBtn");
+        Assert.Equal(string.Empty, Part<Text>(selected, "nameText").text);
+        Tap(selected);
         Assert.Null(Shown<ItemDetailCtrl>());
     }
 
@@ -179,16 +185,20 @@ public class ItemTests : SceneTest
         ItemAttr first = Items.addEqpItemAttr(1011);
         ItemAttr second = Items.addEqpItemAttr(1012);
         Player.equipItem(first);
-        Player.eqpBtns[0].buttonPressed();
+        Tap(Player.eqpBtns[0]);
         quickSelectPanelCtrl quick = Shown<quickSelectPanelCtrl>();
         Assert.Single(Children(quick.listPanel));
-        Children(quick.listPanel)[0].GetComponent<quickSelectBtnCtrl>().buttonPressed();
+        Tap(Children(quick.listPanel)[0]);
         Assert.Equal(-1, first.equipFlg);
         Assert.Equal(0, second.equipFlg);
         EngineHost.Step();
         Assert.Null(Shown<quickSelectPanelCtrl>());
-        Player.eqpBtns[4].buttonPressed();
-        Assert.Empty(Children(Shown<quickSelectPanelCtrl>().listPanel));
+        Tap(Player.eqpBtns[4]);
+        quick = Shown<quickSelectPanelCtrl>();
+        Assert.Empty(Children(quick.listPanel));
+        Tap(quick, "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<quickSelectPanelCtrl>());
     }
 
     [Fact]
@@ -196,13 +206,13 @@ public class ItemTests : SceneTest
     {
         ItemAttr food = Items.addItemAttr(101, 2);
         SCBtnCtrl slot = UIManager.Instance.scBtns[0];
-        slot.buttonPressed();
+        Tap(slot);
         quickSelectPanelCtrl quick = Shown<quickSelectPanelCtrl>();
         Assert.Equal(4, Children(quick.listPanel).Count);
-        Children(quick.listPanel)[3].GetComponent<quickSelectBtnCtrl>().buttonPressed();
+        Tap(Children(quick.listPanel)[3]);
         Assert.Equal(1, food.shortcutFlg);
         Player.food = 10f;
-        slot.buttonPressed();
+        Tap(slot);
         Assert.Equal(20f, Player.food);
         Assert.Equal(1, food.itemNum);
     }

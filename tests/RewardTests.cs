@@ -6,14 +6,12 @@ using UnityEngine.Purchasing;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 10, 11 and 14: ad rewards, the review and tweet items, in-app purchase and the banner.
+// Jobs 10, 11 and 14: ad rewards, the review and tweet items, in-app purchase and the banner, by taps.
 public class RewardTests : SceneTest
 {
     private static void Use(int itemId)
     {
-        EngineHost.Step();
-        Entities.createItemMenu(Items.itemAttrList.First(x => x.itemId == itemId));
-        Shown<ItemMenuCtrl>().useBtnPressed();
+        Tap(OpenItemMenu(Items.itemAttrList.First(x => x.itemId == itemId)), "useBtn");
     }
 
     [Fact]
@@ -41,13 +39,18 @@ public class RewardTests : SceneTest
         Items.addItemAttr(90203);
         Use(90203);
         Assert.Equal(200, Game.moneyNum);
-        PromoPanelCtrl promo = Shown<PromoPanelCtrl>();
-        promo.promoBtnPressed();
+        Tap(Shown<PromoPanelCtrl>(), "promoBtn");
         Assert.Equal(400, Game.moneyNum);
         Assert.Equal(2, Game.stoneNum);
         Assert.Contains("http://promo.example/games", Application.openedURLs);
         EngineHost.Step();
         Assert.Null(Shown<PromoPanelCtrl>());
+        Items.addItemAttr(90203);
+        Use(90203);
+        Tap(Shown<PromoPanelCtrl>(), "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<PromoPanelCtrl>());
+        Assert.Single(Application.openedURLs);
     }
 
     [Fact]
@@ -77,14 +80,18 @@ public class RewardTests : SceneTest
     [Fact]
     public void PurchaseButtonShowsNoPriceFailsAndAddsNothing()
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab4").gameObject);
-        EngineHost.Click(Part<Button>(UIManager.Instance.menuPanels[4].transform, "iapBtn").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab4");
+        Tap(UIManager.Instance.menuPanels[4].transform, "iapBtn");
         EngineHost.Step();
         IAPBtnCtrl tier = Shown<IAPPanelCtrl>().GetComponentInChildren<IAPBtnCtrl>();
         Assert.Equal("---", tier.priceText.text);
-        tier.buttonPressed();
+        Tap(tier);
         Assert.Equal(0, Game.stoneNum);
         Assert.Contains(AllShown<FlexMsgCtrl>(), m => m.msgText.text.StartsWith("Purchase failed"));
+        EngineHost.Step();
+        Assert.Null(Shown<IAPPanelCtrl>());
+        Tap(UIManager.Instance.menuPanels[4].transform, "iapBtn");
+        Tap(Shown<IAPPanelCtrl>(), "closeBtn");
         EngineHost.Step();
         Assert.Null(Shown<IAPPanelCtrl>());
     }
@@ -100,9 +107,9 @@ public class RewardTests : SceneTest
     public void BannerHidesUnderTheMenusAndShowsWithTheMainPanel()
     {
         Assert.True(AdManager.Instance.bannerView.isShown);
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab2");
         Assert.False(AdManager.Instance.bannerView.isShown);
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab0").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab0");
         Assert.True(AdManager.Instance.bannerView.isShown);
     }
 }

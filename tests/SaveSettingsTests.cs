@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 12 and 13: volume, language and help, and the save and load of the whole game.
+// Jobs 12 and 13: volume, language and help by taps, and the save and load of the whole game.
 public class SaveSettingsTests : SceneTest
 {
     private static void Restart()
@@ -16,8 +16,8 @@ public class SaveSettingsTests : SceneTest
 
     private static void OpenSetting(string button)
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab4").gameObject);
-        EngineHost.Click(Part<Button>(UIManager.Instance.menuPanels[4].transform, button).gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab4");
+        Tap(UIManager.Instance.menuPanels[4].transform, button);
         EngineHost.Step();
     }
 
@@ -30,13 +30,12 @@ public class SaveSettingsTests : SceneTest
         Slider bgm = Part<Slider>(panel, "bgmSlider");
         Assert.Equal(0.5f, sound.value);
         sound.value = 0.2f;
-        panel.setSoundValue(sound.value);
-        panel.soundValueChanged();
         Assert.Equal(0.1f, AudioManager.Instance.soundSources[2].played.Last().volume, 4);
         bgm.value = 0.3f;
-        panel.setBgmValue(bgm.value);
-        panel.bgmValueChanged();
-        panel.closeBtnPressed();
+        Assert.Equal(0.3f, AudioManager.Instance.bgmSource.volume, 4);
+        Tap(panel, "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<VolumePanelCtrl>());
         Restart();
         Assert.Equal(0.3f, AudioManager.Instance.bgmSource.volume, 4);
         AudioManager.Instance.playSound(3, 0, 0.8f);
@@ -49,8 +48,11 @@ public class SaveSettingsTests : SceneTest
     public void LanguageButtonSavesTheLanguageAndAsksForARestart()
     {
         OpenSetting("langBtn");
-        langBtnCtrl korean = Shown<LangPanelCtrl>().transform.Find("langBtn2").GetComponent<langBtnCtrl>();
-        korean.OnPointerClick(null);
+        Tap(Shown<LangPanelCtrl>(), "closeBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<LangPanelCtrl>());
+        OpenSetting("langBtn");
+        Tap(Shown<LangPanelCtrl>(), "langBtn2");
         Assert.Equal(Language.KO, Game.getLang());
         Assert.Contains(AllShown<FlexMsgCtrl>(), m => m.msgText.text.Contains("Please restart the app."));
         EngineHost.Step();
@@ -66,7 +68,7 @@ public class SaveSettingsTests : SceneTest
         OpenSetting("helpBtn");
         HelpPanelCtrl help = Shown<HelpPanelCtrl>();
         Assert.NotNull(help);
-        help.closeBtnPressed();
+        Tap(help, "closeBtn");
         EngineHost.Step();
         Assert.Null(Shown<HelpPanelCtrl>());
     }

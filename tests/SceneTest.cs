@@ -33,6 +33,21 @@ public abstract class SceneTest : EngineTest
         return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Transform>(parent));
     }
 
+    /// <summary>A tap on the owner's child at that path (no path: the owner itself), as a player does.</summary>
+    protected static void Tap(Component owner, string path = null)
+    {
+        EngineHost.Click(path == null ? owner.gameObject : Part<Transform>(owner, path).gameObject);
+    }
+
+    /// <summary>The item menu, opened by tapping the item's button in the list of the items tab.</summary>
+    protected static ItemMenuCtrl OpenItemMenu(ItemAttr ia)
+    {
+        Tap(UIManager.Instance, "menuTabs/tab1");
+        EngineHost.Step();
+        EngineHost.Click(ia.itemBtnEntity);
+        return Shown<ItemMenuCtrl>();
+    }
+
     /// <summary>The components of that kind among the canvas's children (menus, dialogs, messages).</summary>
     protected static System.Collections.Generic.List<T> AllShown<T>() where T : Component
     {

@@ -3,17 +3,17 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Job 8: the store panel, single and bulk buying, and what it says when something is short.
+// Job 8: the store panel, single and bulk buying, and what it says when something is short, by taps.
 public class StoreTests : SceneTest
 {
     private static StoreItemMenuCtrl OpenGood(string itemName)
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab2");
         EngineHost.Step();
         foreach (Transform btn in Entities.storeListContent)
             if (Part<Text>(btn, "nameText").text.Contains(">" + itemName))
             {
-                btn.GetComponent<StoreItemBtnCtrl>().buttonPressed();
+                Tap(btn);
                 return Shown<StoreItemMenuCtrl>();
             }
         return null;
@@ -22,18 +22,18 @@ public class StoreTests : SceneTest
     [Fact]
     public void StoreListsTheGoodsOfItsRankAndABuyTakesTheMoney()
     {
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab2");
         Assert.Equal(41, Children(Entities.storeListContent).Count);
         Game.bestFloorNum = 101;
-        EngineHost.Click(Part<Button>(UIManager.Instance, "menuTabs/tab2").gameObject);
+        Tap(UIManager.Instance, "menuTabs/tab2");
         EngineHost.Step();
         Assert.Equal(41 + 10 + 10 + 10 + 10, Children(Entities.storeListContent).Count);
         Game.moneyNum = 1000;
-        OpenGood("Herb").purchaseBtnPressed();
+        Tap(OpenGood("Herb"), "purchaseBtn");
         Assert.Equal(960, Game.moneyNum);
         Assert.Equal(1, Items.getItemNum(1));
         Assert.True(Said("flexMsg5"));
-        OpenGood("Long sword").purchaseBtnPressed();
+        Tap(OpenGood("Long sword"), "purchaseBtn");
         Assert.Contains(Items.itemAttrList, x => x.itemId == 1002 && x.isEquipable);
         Assert.Equal(760, Game.moneyNum);
     }
@@ -41,12 +41,12 @@ public class StoreTests : SceneTest
     [Fact]
     public void CrystalGoodsTakeCrystalsAndSayWhenTheyAreShort()
     {
-        OpenGood("Ring of power").purchaseBtnPressed();
+        Tap(OpenGood("Ring of power"), "purchaseBtn");
         Assert.True(Said("flexMsg7"));
         Assert.DoesNotContain(Items.itemAttrList, x => x.itemId == 1201);
         Game.stoneNum = 25;
         Game.moneyNum = 5000;
-        OpenGood("Ring of power").purchaseBtnPressed();
+        Tap(OpenGood("Ring of power"), "purchaseBtn");
         Assert.Equal(5, Game.stoneNum);
         Assert.Equal(5000, Game.moneyNum);
         Assert.Contains(Items.itemAttrList, x => x.itemId == 1201);
@@ -56,27 +56,33 @@ public class StoreTests : SceneTest
     public void BulkBuyCountsWithTheNumberPickerWithinTheMoney()
     {
         Game.moneyNum = 250;
-        OpenGood("Herb").bulkBtnPressed();
+        Tap(OpenGood("Herb"), "bulkBtn");
         NumSelectDialogCtrl picker = Shown<NumSelectDialogCtrl>();
-        picker.numBtnPressed(10);
+        Tap(picker, "numBtn+10");
         Assert.True(Said("flexMsg15"));
         Assert.Equal("6", Part<Text>(picker, "digit4").text);
-        picker.okBtnPressed();
-        Assert.Equal(6, Items.getItemNum(1));
-        Assert.Equal(10, Game.moneyNum);
-        OpenGood("Herb").purchaseBtnPressed();
+        Tap(picker, "numBtn-1");
+        Tap(picker, "okBtn");
+        Assert.Equal(5, Items.getItemNum(1));
+        Assert.Equal(50, Game.moneyNum);
+        Game.moneyNum = 10;
+        Tap(OpenGood("Herb"), "purchaseBtn");
         Assert.True(Said("flexMsg6"));
-        Assert.Equal(6, Items.getItemNum(1));
+        Assert.Equal(5, Items.getItemNum(1));
     }
 
     [Fact]
-    public void EmptyPickerCancels()
+    public void EmptyPickerAndCancelBuyNothing()
     {
         Game.moneyNum = 250;
-        OpenGood("Rice ball").bulkBtnPressed();
-        Shown<NumSelectDialogCtrl>().outOfDialogPressed();
+        Tap(OpenGood("Rice ball"), "bulkBtn");
+        Tap(Shown<NumSelectDialogCtrl>(), "outOfDialogBtn");
         Assert.True(Said("flexMsg9"));
         Assert.Equal(0, Items.getItemNum(101));
+        Tap(OpenGood("Herb"), "cancelBtn");
+        EngineHost.Step();
+        Assert.Null(Shown<StoreItemMenuCtrl>());
+        Assert.Equal(0, Items.getItemNum(1));
         Assert.Equal(250, Game.moneyNum);
     }
 
@@ -85,7 +91,7 @@ public class StoreTests : SceneTest
     {
         Game.moneyNum = 1000;
         SceneData.Set(Items, "itemCapacity", Items.itemAttrList.Count);
-        OpenGood("Dagger").purchaseBtnPressed();
+        Tap(OpenGood("Dagger"), "purchaseBtn");
         Assert.True(Said("battleLog6"));
         Assert.Equal(1000, Game.moneyNum);
     }

@@ -1,8 +1,11 @@
 // Stand-in for Unity's UI (UnityEngine.UI), its event system interfaces (UnityEngine.EventSystems)
 // and events (UnityEngine.Events): controls keep their state and call their listeners; a tap is
-// EngineHost.Click. Nothing is drawn; EngineHost.Screen prints the texts.
+// EngineHost.Click. Persistent calls stand for those a scene sets in the inspector
+// (SceneData.Call). Nothing is drawn; EngineHost.Screen prints the texts.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
@@ -11,21 +14,51 @@ namespace UnityEngine.Events
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
 
-    /// <summary>Runtime listeners only; a copy made by Instantiate starts without them, as in Unity.</summary>
+    /// <summary>
+    /// A call set in the scene, as the inspector's persistent call: the target's method, given the
+    /// fixed arguments, or the event's own value where the method takes one and none is fixed.
+    /// </summary>
     [Serializable]
-    public class UnityEvent
+    internal sealed class PersistentCall
     {
-        [NonSerialized] private List<UnityAction> listeners = new List<UnityAction>();
-        public void AddListener(UnityAction call) { listeners.Add(call); }
-        public void Invoke() { foreach (UnityAction a in listeners.ToArray()) a(); }
+        internal Object target;
+        internal string method;
+        internal object[] arguments;
+    }
+
+    /// <summary>Persistent calls (copied by Instantiate, aimed at the copy's own parts), then runtime listeners (not copied), as in Unity.</summary>
+    [Serializable]
+    public abstract class UnityEventBase
+    {
+        internal List<PersistentCall> persistentCalls = new List<PersistentCall>();
+
+        protected void InvokePersistent(params object[] eventArgs)
+        {
+            foreach (PersistentCall call in persistentCalls.ToArray())
+            {
+                MethodInfo m = Engine.FindMethod(call.target.GetType(), call.method);
+                try { m.Invoke(call.target, m.GetParameters().Length == 0 ? null : call.arguments ?? eventArgs); }
+                catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+            }
+        }
     }
 
     [Serializable]
-    public class UnityEvent<T0>
+    public class UnityEvent : UnityEventBase
+    {
+        public void Invoke() { InvokePersistent(); }
+    }
+
+    [Serializable]
+    public class UnityEvent<T0> : UnityEventBase
     {
         [NonSerialized] private List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> call) { listeners.Add(call); }
-        public void Invoke(T0 arg0) { foreach (UnityAction<T0> a in listeners.ToArray()) a(arg0); }
+        public void Invoke(T0 arg0)
+        {
+            InvokePersistent(arg0);
+            foreach (UnityAction<T0> a in listeners.ToArray()) a(arg0);
+        }
     }
 }
 
@@ -113,7 +146,20 @@ namespace UnityEngine.UI
         public float maxValue = 1f;
         private float current;
 
-        public float value { get { return current; } set { current = Mathf.Clamp(value, minValue, maxValue); } }
+        public UnityEvent<float> onValueChanged = new UnityEvent<float>();
+
+        /// <summary>A change of value raises onValueChanged with the new value.</summary>
+        public float value
+        {
+            get { return current; }
+            set
+            {
+                float v = Mathf.Clamp(value, minValue, maxValue);
+                if (v == current) return;
+                current = v;
+                onValueChanged.Invoke(v);
+            }
+        }
     }
 
     public class ScrollRect : Behaviour
