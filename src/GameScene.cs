@@ -143,22 +143,22 @@ public static class GameScene {
         ItemBtnCtrl itemBtn = tPrefab(em.itemBtnPrefab, null).AddComponent<ItemBtnCtrl>();
         tOnClick(itemBtn, null, itemBtn.buttonPressed);
         ItemMenuCtrl menu = tPrefab(em.itemMenuPrefab, null).AddComponent<ItemMenuCtrl>();
-        tNest(menu, "eqp", "use", "sc", "sell", "close");
         tOnClick(menu, "eqpBtn", menu.equipBtnPressed);
         tOnClick(menu, "useBtn", menu.useBtnPressed);
         tOnClick(menu, "scBtn", menu.shortcutBtnPressed);
         tOnClick(menu, "sellBtn", menu.sellBtnPressed);
         tOnClick(menu, "closeBtn", menu.closeItemMenu);
+        tNest(menu, "eqp", "use", "sc", "sell", "close");
         SceneData.Call(menu.transform.Find("favTgl").GetComponent<Toggle>().onValueChanged, menu.favBtnPressed);
         ItemDetailCtrl detail = tPrefab(em.itemDetailPrefab, null).AddComponent<ItemDetailCtrl>();
         tOnClick(detail, "closeBtn", detail.closeItemMenu);
         StoreItemBtnCtrl storeBtn = tPrefab(em.storeItemBtnPrefab, null).AddComponent<StoreItemBtnCtrl>();
         tOnClick(storeBtn, null, storeBtn.buttonPressed);
         StoreItemMenuCtrl storeMenu = tPrefab(em.storeItemMenuPrefab, null).AddComponent<StoreItemMenuCtrl>();
-        tNest(storeMenu, "purchase", "bulk", "cancel");
         tOnClick(storeMenu, "purchaseBtn", storeMenu.purchaseBtnPressed);
         tOnClick(storeMenu, "bulkBtn", storeMenu.bulkBtnPressed);
         tOnClick(storeMenu, "cancelBtn", storeMenu.closeItemMenu);
+        tNest(storeMenu, "purchase", "bulk", "cancel");
         SellItemDialogCtrl sell = tPrefab(em.sellItemDialogPrefab, null).AddComponent<SellItemDialogCtrl>();
         sell.transform.Find("amountBtnLabel").SetParent(sell.numSelectBtn.transform, false);
         tOnClick(sell, "numSelectBtn", sell.numChangeBtnPressed);
@@ -311,12 +311,7 @@ public static class GameScene {
     /// <summary>Puts each "xBtnText" label inside its "xBtn" button, which reads it as its child.</summary>
     static void tNest(Component menu, params string[] buttons) {
         foreach(string b in buttons) {
-            Transform btn = menu.transform.Find(b + "Btn");
-            if(btn == null) {
-                btn = tChild(menu.transform, b + "Btn").transform;
-                btn.gameObject.AddComponent<Button>();
-            }
-            menu.transform.Find(b + "BtnText").SetParent(btn, false);
+            menu.transform.Find(b + "BtnText").SetParent(menu.transform.Find(b + "Btn"), false);
         }
     }
 }
