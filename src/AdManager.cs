@@ -71,8 +71,11 @@ public class AdManager : MonoBehaviour
     {
         string adUnitid = "unexpected_platform";
 
-        // The Android ID is always used, on every platform; the iOS IDs are not read.
+#if UNITY_IOS
+        adUnitid = iOS_Banner;
+#else
         adUnitid = Android_Banner;
+#endif
 
         bannerView = new BannerView(adUnitid, AdSize.Banner, AdPosition.Bottom);
 
@@ -88,7 +91,11 @@ public class AdManager : MonoBehaviour
 
         string adUnitId = "unexpected_platform";
 
+#if UNITY_IOS
+        adUnitId = iOS_Interstitial;
+#else
         adUnitId = Android_Interstitial;
+#endif
 
         this.interstitial = new InterstitialAd(adUnitId);
         this.interstitial.LoadAd(this.createAdRequest());

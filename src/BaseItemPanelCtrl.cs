@@ -42,7 +42,7 @@ public class BaseItemPanelCtrl : MonoBehaviour
                 break;
             default:
                 Debug.Log("wrong sortNum.");
-                CraftManager.Instance.sortNum = 0;
+                sortNum = 0;
                 tList = ItemManager.Instance.getItemAttrList(SortType.ALL);
                 break;
         }

@@ -50,7 +50,7 @@ public class BoxCtrl : MonoBehaviour
 
     /// <summary>
     /// Any trigger contact picks up the contents. The box stays in the scene and shows its open
-    /// sprite.
+    /// sprite, and its collider is turned off so it cannot be picked up again.
     /// </summary>
     void OnTriggerEnter2D(Collider2D collider)
     {
@@ -60,6 +60,7 @@ public class BoxCtrl : MonoBehaviour
         else PlayerManager.Instance.pickupEqpBox(itemId);
 
         thisSpriteRenderer.sprite = boxOpenSprite;
+        GetComponent<Collider2D>().enabled = false;
     }
 
 }

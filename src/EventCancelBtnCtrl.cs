@@ -23,6 +23,9 @@ public class EventCancelBtnCtrl : MonoBehaviour, IPointerUpHandler, IPointerDown
 	public void btnDown(){
 		btnIsPressed = true;
 		btnIsLongPressed = false;
+		if (btnCoroutine != null) {
+			StopCoroutine (btnCoroutine);
+		}
 		btnCoroutine = StartCoroutine (judgelongPress (longPressFrameNum, btnLongPress));
 	}
 

@@ -91,6 +91,7 @@ public class ItemAttr {
 		effectnum = idr._effectNum;
 		effectDelta = idr._effectDelta;
 		itemPrice = idr._price;
+		itemPriceStone = idr._stonePrice;
 		// The description is localised only when an ID is given. Otherwise the previous text,
 		// empty by default, stays.
 		if (idr._desID != string.Empty) {
@@ -712,11 +713,17 @@ public class ItemAttr {
 	}
 
 	/// <summary>
-	/// MemberwiseClone shares atkAttr, resAttr, forgeLimitList, itemBtnEntity and the icon. Only
+	/// MemberwiseClone shares forgeLimitList, itemBtnEntity and the icon. atkAttr, resAttr and
 	/// the prop and effect lists are deep-copied.
 	/// </summary>
 	public ItemAttr Clone () {
 		ItemAttr newAttr = (ItemAttr)this.MemberwiseClone ();
+		newAttr.atkAttr = new AtkAttr ();
+		newAttr.atkAttr.setBaseAtk (atkAttr.baseAtk);
+		newAttr.atkAttr.setElmAtk (atkAttr.frAtk, atkAttr.wnAtk, atkAttr.thAtk, atkAttr.icAtk, atkAttr.ltAtk, atkAttr.drAtk);
+		newAttr.resAttr = new ResistAttr ();
+		newAttr.resAttr.setBaseDef (resAttr.baseDef);
+		newAttr.resAttr.setElmRes (resAttr);
 		List<Property> baseList = new List<Property> ();
 		foreach (Property prop in basePropList) {
 			baseList.Add (prop.Clone ());

@@ -73,8 +73,8 @@ public class NumSelectDialogCtrl : MonoBehaviour {
 		switch (numSelectType) {
 		case NumSelectType.PURCHASE:
 			// Integer division runs first, so the result is already floored: 250 money at 100 each
-			// gives 2.
-			limitNum1 = Mathf.RoundToInt (GameManager.Instance.moneyNum / itemAttr.itemPrice) ;
+			// gives 2. A nonzero crystal price divides the crystals instead.
+			limitNum1 = itemAttr.itemPriceStone > 0 ? GameManager.Instance.stoneNum / itemAttr.itemPriceStone : Mathf.RoundToInt (GameManager.Instance.moneyNum / itemAttr.itemPrice) ;
 			if (itemAttr.itemType == ItemType.MAT) {
 				// Materials stack to 99999 and other items to 999, minus the amount already held.
 				maxLimitNum = Mathf.Min (99999 - ItemManager.Instance.getItemNum (itemAttr.itemId), limitNum1, limitNum2);
@@ -129,7 +129,11 @@ public class NumSelectDialogCtrl : MonoBehaviour {
 	private void tUpdateItemNumText(){
 		switch (numSelectType) {
 		case NumSelectType.PURCHASE:
-			itemNumText.text = UIManager.Instance.numSelectTotal () + " " + itemAttr.itemPrice + "G x " + currentNum + " = " + itemAttr.itemPrice * currentNum + "G";
+			if (itemAttr.itemPriceStone > 0) {
+				itemNumText.text = UIManager.Instance.numSelectTotal () + " " + itemAttr.itemPriceStone + "C x " + currentNum + " = " + itemAttr.itemPriceStone * currentNum + "C";
+			} else {
+				itemNumText.text = UIManager.Instance.numSelectTotal () + " " + itemAttr.itemPrice + "G x " + currentNum + " = " + itemAttr.itemPrice * currentNum + "G";
+			}
 			break;
 		case NumSelectType.SELL:
 			// Sell price is half the price rounded up: 15 gives 8.

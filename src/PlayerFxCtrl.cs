@@ -205,9 +205,10 @@ public class PlayerFxCtrl : MonoBehaviour {
 
 		if (!canPenetrate) {
 			fxHp--;
-            // Damage decays by 20 percent per hit, rounded up: 10 becomes 8, then 7. atkAttr keeps
-            // the value set at creation.
+            // Damage decays by 20 percent per hit, rounded up: 10 becomes 8, then 7. atkAttr,
+            // which the hits deal, decays the same way.
             fxDamage = Mathf.CeilToInt (fxDamage * 0.8f);
+            atkAttr.multiplyAllStatus (0.8f);
 			if (fxHp <= 0) {
 				Destroy (gameObject);
             }

@@ -39,11 +39,14 @@ public class SelectedMatBtnCtrl : MonoBehaviour {
 		}
 
 
+		iconImage.gameObject.SetActive (true);
 		iconImage.sprite = itemAttr.itemIcon;
 	}
 
 	public void clearMatItem(){
 		itemAttr = emptyItemAttr;
+		iconImage.gameObject.SetActive (false);
+		plusValueText.text = string.Empty;
 		isSet = false;
 
 	}

@@ -153,8 +153,8 @@ public class StoreItemMenuCtrl : MonoBehaviour
     public void bulkBtnPressed()
     {
         // This is integer division, so the rounding has no effect: 250 coins at price 60 gives 4.
-        // A zero coin price divides by zero. Crystal prices are not considered here.
-        int maxNum = Mathf.RoundToInt(GameManager.Instance.moneyNum / itemAttr.itemPrice);
+        // As in a single purchase, a nonzero crystal price divides the crystals instead.
+        int maxNum = itemAttr.itemPriceStone > 0 ? GameManager.Instance.stoneNum / itemAttr.itemPriceStone : Mathf.RoundToInt(GameManager.Instance.moneyNum / itemAttr.itemPrice);
         EntityManager.Instance.createNumSelectDialog(itemAttr, getNumCallback, NumSelectType.PURCHASE, maxNum);
     }
 
@@ -167,8 +167,8 @@ public class StoreItemMenuCtrl : MonoBehaviour
         }
         else
         {
-            // Bulk purchases are always paid in coins, even for crystal-priced items.
-            bool checkFlg = GameManager.Instance.checkMoney(itemAttr.itemPrice * num);
+            // Bulk purchases are paid in the same currency as a single purchase.
+            bool checkFlg = itemAttr.itemPriceStone > 0 ? GameManager.Instance.checkStone(itemAttr.itemPriceStone * num) : GameManager.Instance.checkMoney(itemAttr.itemPrice * num);
 
             if (checkFlg)
             {
@@ -178,7 +178,14 @@ public class StoreItemMenuCtrl : MonoBehaviour
                 if (eqpTemp.itemType != ItemType.NONE)
                 {
                     //アイテムボックスの空きがあれば処理を実行する
-                    GameManager.Instance.useMoney(itemAttr.itemPrice * num);
+                    if (itemAttr.itemPriceStone > 0)
+                    {
+                        GameManager.Instance.useStone(itemAttr.itemPriceStone * num);
+                    }
+                    else
+                    {
+                        GameManager.Instance.useMoney(itemAttr.itemPrice * num);
+                    }
                     UIManager.Instance.purchaseMultiItemMsg(itemAttr, num);
                 }
                 else
@@ -189,7 +196,14 @@ public class StoreItemMenuCtrl : MonoBehaviour
             else
             {
                 //所持金がなければメッセージを流して処理を終了する
-                UIManager.Instance.noMoneyMsg();
+                if (itemAttr.itemPriceStone > 0)
+                {
+                    UIManager.Instance.noCrystalMsg();
+                }
+                else
+                {
+                    UIManager.Instance.noMoneyMsg();
+                }
             }
         }
 

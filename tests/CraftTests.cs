@@ -69,6 +69,11 @@ public class CraftTests : SceneTest
         Assert.Equal(7, Game.stoneNum);
         Assert.Equal(2, Items.getItemNum(701));
         Assert.True(Said("flexMsg11"));
+        Tap(PickMaterials((701, 1)), "okBtn");
+        Transform selected = Children(Entities.selectedMatPanel)[0];
+        Tap(selected, "clearBtn");
+        Assert.Equal(string.Empty, Part<Text>(selected, "plusValueText").text);
+        Assert.False(Part<Transform>(selected, "iconImage").gameObject.activeSelf);
     }
 
     [Fact]

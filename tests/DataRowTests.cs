@@ -13,6 +13,8 @@ public class DataRowTests : EngineTest
         EquipmentDataRow eqp = new EquipmentDataRow("e", "1001", "j", "eqpName1001", "WEAPON", "normal", "0", "0", "", "", "10", "0",
             "0.6", "0", "0", "0", "0", "0", "0", "1", "1", "100", "0", "true", "10", "true", "10,20", "0", "0");
         Assert.Equal(new[] { 10, 20 }, eqp._forgeLimitList);
+        Assert.Equal("3,0,7", row.GetStringDataByIndex(3));
+        Assert.Equal("10,20", eqp.GetStringData("forgeLimitList"));
         EngineHost.Errors.Clear();
     }
 

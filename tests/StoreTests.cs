@@ -50,6 +50,16 @@ public class StoreTests : SceneTest
         Assert.Equal(5, Game.stoneNum);
         Assert.Equal(5000, Game.moneyNum);
         Assert.Contains(Items.itemAttrList, x => x.itemId == 1201);
+        Game.bestFloorNum = 101;
+        Game.stoneNum = 250;
+        Tap(OpenGood("Star mineral"), "bulkBtn");
+        NumSelectDialogCtrl picker = Shown<NumSelectDialogCtrl>();
+        Tap(picker, "numBtn+10");
+        Assert.Equal("2", Part<Text>(picker, "digit4").text);
+        Tap(picker, "okBtn");
+        Assert.Equal(2, Items.getItemNum(711));
+        Assert.Equal(50, Game.stoneNum);
+        Assert.Equal(5000, Game.moneyNum);
     }
 
     [Fact]

@@ -410,7 +410,7 @@ namespace Google2u
 				returnValue = _canRankUp.ToString();
 				break;
 			case 25:
-				returnValue = _forgeLimitList.ToString();
+				returnValue = string.Join(",", _forgeLimitList);
 				break;
 			case 26:
 				returnValue = _initProperty.ToString();
@@ -506,7 +506,7 @@ namespace Google2u
 				returnValue = _canRankUp.ToString();
 				break;
 			case "forgeLimitList":
-				returnValue = _forgeLimitList.ToString();
+				returnValue = string.Join(",", _forgeLimitList);
 				break;
 			case "initProperty":
 				returnValue = _initProperty.ToString();
@@ -551,7 +551,7 @@ namespace Google2u
 			res = res + "{" + "canForge" + " : " + _canForge.ToString() + "} ";
 			res = res + "{" + "forgeLimit" + " : " + _forgeLimit.ToString() + "} ";
 			res = res + "{" + "canRankUp" + " : " + _canRankUp.ToString() + "} ";
-			res = res + "{" + "forgeLimitList" + " : " + _forgeLimitList.ToString() + "} ";
+			res = res + "{" + "forgeLimitList" + " : " + string.Join(",", _forgeLimitList) + "} ";
 			res = res + "{" + "initProperty" + " : " + _initProperty.ToString() + "} ";
 			res = res + "{" + "initPropEffect" + " : " + _initPropEffect.ToString() + "} ";
 

@@ -210,10 +210,10 @@ namespace Google2u
                     stringData = _floor.ToString();
                     break;
                 case 3:
-                    stringData = _enemyIDs.ToString();
+                    stringData = string.Join(",", _enemyIDs);
                     break;
                 case 4:
-                    stringData = _bossIDs.ToString();
+                    stringData = string.Join(",", _bossIDs);
                     break;
                 case 5:
                     stringData = _enemyRank.ToString();
@@ -260,10 +260,10 @@ namespace Google2u
                     stringData = _floor.ToString();
                     break;
                 case "enemyIDs":
-                    stringData = _enemyIDs.ToString();
+                    stringData = string.Join(",", _enemyIDs);
                     break;
                 case "bossIDs":
-                    stringData = _bossIDs.ToString();
+                    stringData = string.Join(",", _bossIDs);
                     break;
                 case "enemyRank":
                     stringData = _enemyRank.ToString();
@@ -302,8 +302,8 @@ namespace Google2u
             retVal += "{index : " + _index.ToString() + "} ";
             retVal += "{tier : " + _tier.ToString() + "} ";
             retVal += "{floor : " + _floor.ToString() + "} ";
-            retVal += "{enemyIDs : " + _enemyIDs.ToString() + "} ";
-            retVal += "{bossIDs : " + _bossIDs.ToString() + "} ";
+            retVal += "{enemyIDs : " + string.Join(",", _enemyIDs) + "} ";
+            retVal += "{bossIDs : " + string.Join(",", _bossIDs) + "} ";
             retVal += "{enemyRank : " + _enemyRank.ToString() + "} ";
             retVal += "{storeRank : " + _storeRank.ToString() + "} ";
             retVal += "{enemyHp : " + _enemyHp.ToString() + "} ";
