@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 1 to 4: the start, auto battle, defeat and floors, through the real scene.
+// The start, auto battle, defeat and floors, through the real scene.
 public class BattleTests : SceneTest
 {
     [Fact]

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Job 9: the craft menu's base item and material panels, forge, polish, rank up and research, by taps.
+// The craft menu's base item and material panels, forge, polish, rank up and research, by taps.
 public class CraftTests : SceneTest
 {
     private static void Tap(string craftButton)

@@ -2,7 +2,7 @@ using Google2u;
 using UnityEngine;
 using Xunit;
 
-// The rules of the first commit's Google2u rows and AtkAttr that the jobs rest on.
+// The rules of the Google2u rows and AtkAttr that the game rests on.
 public class DataRowTests : EngineTest
 {
     [Fact]

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 5 to 7: the item list, the item menu and the slot buttons, each step a tap on its control.
+// The item list, the item menu and the slot buttons, each step a tap on its control.
 public class ItemTests : SceneTest
 {
     private static int ListedButtons()

@@ -6,7 +6,7 @@ using UnityEngine.Purchasing;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 10, 11 and 14: ad rewards, the review and tweet items, in-app purchase and the banner, by taps.
+// Ad rewards, the review and tweet items, in-app purchase and the banner, by taps.
 public class RewardTests : SceneTest
 {
     private static void Use(int itemId)

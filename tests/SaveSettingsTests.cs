@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 12 and 13: volume, language and help by taps, and the save and load of the whole game.
+// Volume, language and help by taps, and the save and load of the whole game.
 public class SaveSettingsTests : SceneTest
 {
     private static void Restart()

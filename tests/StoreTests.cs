@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Job 8: the store panel, single and bulk buying, and what it says when something is short, by taps.
+// The store panel, single and bulk buying, and what it says when something is short, by taps.
 public class StoreTests : SceneTest
 {
     private static StoreItemMenuCtrl OpenGood(string itemName)

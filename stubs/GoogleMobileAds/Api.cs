@@ -1,6 +1,7 @@
-// Stand-in for the Google Mobile Ads (AdMob) plug-in's Api types the scripts use and the
-// first commit lacks. No ad network: a request loads at once, a shown interstitial ends with
-// OnAdClosed, a banner keeps whether it is shown. A test may make the interstitial fail to load.
+// Stand-in for the Google Mobile Ads (AdMob) plug-in's Api types the scripts use beside the
+// interfaces in src/GoogleMobileAds. No ad network: a request loads at once, a shown
+// interstitial ends with OnAdClosed, a banner keeps whether it is shown. A test may make the
+// interstitial fail to load.
 using System;
 
 namespace GoogleMobileAds.Api
