@@ -104,9 +104,7 @@ public class ActorCtrl : MonoBehaviour
     public void takeDamage(int num)
     {
         moveForward = true;
-        int tDmg = num;
-
-        hp = hp - tDmg;
+        hp = hp - num;
 
         if (hp <= 0)
         {

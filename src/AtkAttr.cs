@@ -42,12 +42,12 @@ public class AtkAttr {
 	public void multiplyAllStatus(float num){
 		// Each value rounds up on its own, so 0.5 scales 3 to 2 and a total of 7 odd values ends
 		// up 7 above half. A negative factor rounds toward zero.
-		baseAtk = Mathf.CeilToInt (((float)baseAtk) * num);
-		frAtk = Mathf.CeilToInt (((float)frAtk) * num);
-		wnAtk = Mathf.CeilToInt (((float)wnAtk) * num);
-		thAtk = Mathf.CeilToInt (((float)thAtk) * num);
-		icAtk = Mathf.CeilToInt (((float)icAtk) * num);
-		ltAtk = Mathf.CeilToInt (((float)ltAtk) * num);
-		drAtk = Mathf.CeilToInt (((float)drAtk) * num);
+		baseAtk = Mathf.CeilToInt (baseAtk * num);
+		frAtk = Mathf.CeilToInt (frAtk * num);
+		wnAtk = Mathf.CeilToInt (wnAtk * num);
+		thAtk = Mathf.CeilToInt (thAtk * num);
+		icAtk = Mathf.CeilToInt (icAtk * num);
+		ltAtk = Mathf.CeilToInt (ltAtk * num);
+		drAtk = Mathf.CeilToInt (drAtk * num);
 	}
 }

@@ -35,7 +35,7 @@ public class BossHpPanelCtrl : MonoBehaviour
         {
             // Clamping keeps overkill or excess hp within 0..maxHp.
             currentHp = Mathf.Clamp(currentHp, 0, (int)bossHpSlider.maxValue);
-            bossHpSlider.value = (float)currentHp;
+            bossHpSlider.value = currentHp;
         }
     }
 }

@@ -415,7 +415,7 @@ public class EnemyCtrl : MonoBehaviour
         // Sprites are fetched after the name lookup because the lookup depends on enemySpriteName.
         animSprites = SpriteManager.Instance.getEnemySprites(enemySpriteName, enemyElmType);
         // A coin flip per enemy sets the cooldown order for its attacks.
-        swiftAtk = UnityEngine.Random.value > 0.5f ? true : false;
+        swiftAtk = UnityEngine.Random.value > 0.5f;
     }
 
     private void tAnimSprite()

@@ -565,7 +565,7 @@ public class ItemAttr {
 		case 0:
 			break;
 		case 1:
-			str = "<color=" + goldColor + ">" + "★" + "</color>";;
+			str = "<color=" + goldColor + ">" + "★" + "</color>";
 			break;
 		case 2:
 			str = "<color=" + goldColor + ">" + "★★" + "</color>";

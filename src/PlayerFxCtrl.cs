@@ -86,7 +86,7 @@ public class PlayerFxCtrl : MonoBehaviour {
 		fxDamage = dmg;
 		atkAttr.icAtk = fxDamage;
 
-		soundNum = 8;;
+		soundNum = 8;
 		fxHp = 5;
 
 		isSet = true;

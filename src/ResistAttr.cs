@@ -43,8 +43,7 @@ public class ResistAttr
 
     public int takeDamage(AtkAttr aa)
     {
-        int dmg = aa.baseAtk;
-        return dmg;
+        return aa.baseAtk;
     }
 
     public int calcBaseDmg(AtkAttr aa)
