@@ -40,6 +40,18 @@ public class CraftManager : MonoBehaviour {
         tClearMatItems();
     }
 
+    /// <summary>The base slot's clear button: the base item leaves the craft, and its materials with it.</summary>
+    public void clearBaseItem() {
+        baseItem = null;
+        tClearMatItems();
+    }
+
+    /// <summary>A material slot's clear button: the material leaves the craft with no number selected.</summary>
+    public void removeMatItem(ItemAttr ia) {
+        ia.setSelectedNum(0);
+        matItems.Remove(ia);
+    }
+
     /// <summary>The chosen materials, each with the number selected on it.</summary>
     public void setMatItems(List<ItemAttr> iaList) {
         matItems = new List<ItemAttr>(iaList);

@@ -39,6 +39,7 @@ public class SelectedBaseBtnCtrl : MonoBehaviour {
     }
 
 	public void clearBaseItem(){
+		CraftManager.Instance.clearBaseItem ();
 		// Swapped for a blank item rather than null so buttonPressed can still read itemType.
 		itemAttr = emptyItemAttr;
 		iconImage.gameObject.SetActive (false);

@@ -44,6 +44,7 @@ public class SelectedMatBtnCtrl : MonoBehaviour {
 	}
 
 	public void clearMatItem(){
+		CraftManager.Instance.removeMatItem (itemAttr);
 		itemAttr = emptyItemAttr;
 		iconImage.gameObject.SetActive (false);
 		plusValueText.text = string.Empty;

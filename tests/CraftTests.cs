@@ -77,6 +77,29 @@ public class CraftTests : SceneTest
     }
 
     [Fact]
+    public void ClearedSlotsLeaveTheCraftSoCraftSpendsNothing()
+    {
+        ItemAttr dagger = Items.addEqpItemAttr(1011);
+        ItemAttr ingots = Items.addItemAttr(701, 10);
+        Game.stoneNum = 70;
+        ChooseBase(dagger, 0);
+        Tap(PickMaterials((701, 2)), "okBtn");
+        Tap(Children(Entities.selectedMatPanel)[0], "clearBtn");
+        Tap("craftBtn");
+        Assert.True(Said("flexMsg17"));
+        Assert.Equal(0, ingots.getSelectedNum());
+        Tap(PickMaterials((701, 2)), "okBtn");
+        Tap(CraftManager.Instance.selectedBaseBtn, "clearBtn");
+        Assert.Null(CraftManager.Instance.getBaseItem());
+        Tap("craftBtn");
+        Assert.Equal(0, dagger.plusValue);
+        Assert.Equal(10, Items.getItemNum(701));
+        Assert.Equal(70, Game.stoneNum);
+        Tap("matItemBtn");
+        Assert.True(Said("itemInfo6"));
+    }
+
+    [Fact]
     public void ForgeBeyondTheLimitIsRefusedWithItsMessage()
     {
         ItemAttr sword = Items.addEqpItemAttr(1011);
